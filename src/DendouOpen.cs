@@ -1,0 +1,9 @@
+using UnityEngine;
+using SD = StaticData;
+using GSD = GlobalStaticData;
+
+/// <summary>
+/// Empty component with no members; attaching it adds no per-frame work.
+/// </summary>
+public class DendouOpen : MonoBehaviour {
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using SD = StaticData;
+using GSD = GlobalStaticData;
+
+/// <summary>
+/// Closes the ad window and releases the modal lock.
+/// </summary>
+public class DougaCloseScript : MonoBehaviour {
+
+	public void DougaCloses()
+    {
+        SD.MO_FLG = false;
+        SD.DougaMenuGO.SetActive(false);
+    }
+}

@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class TableCloseButtonScript : MonoBehaviour {
+
+	/// <summary>
+	/// Not used by the shown code.
+	/// </summary>
+	GameObject gobuff ;
+	public TableCloseButtonScript()
+	{
+		//## コンストラクタ
+	}
+
+	//## 関数
+	//② レベル情報関連を閉じる
+	public void TableCloseFunc()
+	{
+		// Closes the level info table; this does not clear MO_FLG.
+		SD.CloseAudio.Play ();
+		SD.TableMenuGO.SetActive(false);
+	}
+}
