@@ -1,7 +1,3 @@
-using SD = StaticData;
-using GSD = GlobalStaticData;
-using SPD = MP.ScoreP.ScoreP_Data;
-using DB = Debug_Main;
 using UnityEngine.UI;
 using UnityEngine;
 

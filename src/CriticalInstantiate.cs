@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SD = StaticData;
 
 /// <summary>
 /// Runs the critical boost: each click spends one shop charge and disables the button until the

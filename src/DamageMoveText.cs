@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SD = StaticData;
 
 public class DamageMoveText : MonoBehaviour {
     private Transform TRF;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System.Collections;
-using SD = StaticData;
-using GSD = GlobalStaticData;
 
 public class Dendou : MonoBehaviour {
     /// <summary>

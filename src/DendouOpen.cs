@@ -1,6 +1,4 @@
 using UnityEngine;
-using SD = StaticData;
-using GSD = GlobalStaticData;
 
 /// <summary>
 /// Empty component with no members; attaching it adds no per-frame work.

@@ -1,7 +1,5 @@
 using UnityEngine;
 using System.Collections;
-using SD = StaticData;
-using GSD = GlobalStaticData;
 using UnityEngine.UI;
 
 public class DendouSearch : MonoBehaviour {

@@ -1,7 +1,5 @@
 using UnityEngine;
 using UnityEngine.UI;
-using SD = StaticData;
-using GSD = GlobalStaticData;
 
 /// <summary>
 /// Message pool for the ad chest; DougaSet must run before any chest opens.

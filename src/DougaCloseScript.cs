@@ -1,6 +1,4 @@
 using UnityEngine;
-using SD = StaticData;
-using GSD = GlobalStaticData;
 
 /// <summary>
 /// Closes the ad window and releases the modal lock.

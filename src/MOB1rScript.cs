@@ -2276,7 +2276,7 @@ public class MOB1rScript : MonoBehaviour
             {
                 if (GSD.PL_RC_VCOUNT < 100L)
                 {
-                    GSD.PL_RC_VCOUNT = GSD.PL_RC_VCOUNT + 1L;
+                    GSD.PL_RC_VCOUNT++;
                     GameObject.Find("RC_Value").GetComponent<Text>().text = GSD.PL_RC_VCOUNT.ToString();
                     SD.LareItemGetAudio.Play();
                     gobuff = Instantiate(SD.TenseiRCTXT, new Vector2(transform.position.x, transform.position.y), Quaternion.identity) as GameObject;
@@ -2301,7 +2301,7 @@ public class MOB1rScript : MonoBehaviour
             }
             else
             {
-                GSD.PL_RC_VCOUNT2 = GSD.PL_RC_VCOUNT2 + 1L;
+                GSD.PL_RC_VCOUNT2++;
                 GameObject.Find("ZRC_Value").GetComponent<Text>().text = GSD.PL_RC_VCOUNT2.ToString();
                 SD.LareItemGetAudio.Play();
                 gobuff = Instantiate(SD.TenseiRCTXT2, new Vector2(transform.position.x, transform.position.y), Quaternion.identity) as GameObject;
@@ -2355,8 +2355,8 @@ public class MOB1rScript : MonoBehaviour
         RandomCatch_i2 = RandomController.getNumber(HaneDorpBase);
         if (RandomCatch_i2 == 48)
         {
-            GSD.PL_HAM = GSD.PL_HAM + 1L;
-            GSD.HAM_ALL = GSD.HAM_ALL + 1L;
+            GSD.PL_HAM++;
+            GSD.HAM_ALL++;
             SD.LareItemGetAudio.Play();
             gobuff = Instantiate(SD.HMTXT, new Vector2(transform.position.x, transform.position.y), Quaternion.identity) as GameObject;
             if (gobuff != null)
@@ -2397,11 +2397,11 @@ public class MOB1rScript : MonoBehaviour
         {
             if(SHOP_DATA.SHOP_SOULTS_COUNT >= 1)
             {
-                GSD.SOUL = GSD.SOUL + 1L;
-                GSD.SOUL_ALL = GSD.SOUL_ALL + 1L;
+                GSD.SOUL++;
+                GSD.SOUL_ALL++;
             }
-            GSD.SOUL = GSD.SOUL + 1L;
-            GSD.SOUL_ALL = GSD.SOUL_ALL + 1L;
+            GSD.SOUL++;
+            GSD.SOUL_ALL++;
             SD.BuyAudio.Play();
             gobuff = Instantiate(SD.SOULTXT, new Vector2(transform.position.x, transform.position.y), Quaternion.identity) as GameObject;
             if (gobuff != null)
