@@ -74,7 +74,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
 
-        Component AddComponent(Type type)
+        public Component AddComponent(Type type)
         {
             Component c = (Component)Activator.CreateInstance(type);
             c.gameObject = this;

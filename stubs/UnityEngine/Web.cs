@@ -75,6 +75,7 @@ namespace UnityEngine
         public static void SetFloat(string key, float value) { Set(key, 'f', value.ToString("R", CultureInfo.InvariantCulture)); }
         public static bool HasKey(string key) { return Store.ContainsKey(key); }
         public static void Save() { dirty = true; Flush(); }
+        internal static void Reload() { store = null; dirty = false; }
 
         /// <summary>Writes what was set; the host calls it at the end of every frame.</summary>
         internal static void Flush()
