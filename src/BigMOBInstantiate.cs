@@ -126,7 +126,7 @@ public class BigMOBInstantiate : MonoBehaviour {
 										Times -= 30.0f;//5 DPS UP
 										if (MI.MOB22_R6DXF2 == 1) {
 											Times -= 15.0f;
-											if (MI.MOB22_R6DXF2 == 1) {
+											if (MI.MOB22_R6DXF3 == 1) {
 												Times -= 5.0f;
 											}
 										}

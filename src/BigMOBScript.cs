@@ -348,7 +348,7 @@ public class BigMOBScript : MonoBehaviour
         if (GGtrns < -0.2f)
         {
             GGtrnsCounter += 1;
-            if (GGtrns > 500f)
+            if (GGtrnsCounter > 85)
             {
                 if (GoldGetFlg)
                 {
@@ -527,7 +527,7 @@ public class BigMOBScript : MonoBehaviour
             }
 
             //任意回数効果内のゴールド量で計算、割り算してintに変換後、それをintに格納で切り捨て
-            dbuff = SD.DecConv(GOLD * ((LVD.Tr_LvSekisyo1 + SekisyoInt) * 0.01m));
+            dbuff = SD.DecConv(GOLD * ((LVD.Tr_LvSekisyo2 + SekisyoInt) * 0.01m));
 
             GSD.GOLD_GL = GSD.GOLD_GL + dbuff;
 

@@ -907,7 +907,7 @@ public class MOB1Script : MonoBehaviour
                     SekisyoInt += 5;
                 }
             }
-            dbuff = SD.DecConv(GOLD * (LVD.Tr_LvSekisyo1 + SekisyoInt) * new decimal(0.01));
+            dbuff = SD.DecConv(GOLD * (LVD.Tr_LvSekisyo2 + SekisyoInt) * new decimal(0.01));
             if (dbuff > 9999999999999999999)
             {
                 dbuff = 9999999999999999999;
@@ -2346,7 +2346,7 @@ public class MOB1Script : MonoBehaviour
                 if (MI.MOB15_R6DXF2 == 1)
                 {
                     HaneDorpBase = 17500;
-                    if (MI.MOB15_R6DXF2 == 1)
+                    if (MI.MOB15_R6DXF3 == 1)
                     {
                         HaneDorpBase = 16600;
                     }

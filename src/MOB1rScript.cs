@@ -985,8 +985,8 @@ public class MOB1rScript : MonoBehaviour
                 }
             }
         }
-        // Second checkpoint, with the same formula and the same Tr_LvSekisyo1 level as A. A mob
-        // passing both is paid twice.
+        // Second checkpoint, with the same formula at its own level, Tr_LvSekisyo2. A mob passing
+        // both is paid twice.
         if (col.gameObject.name == "Sekisyo_Collider_B")
         {
             if (!ColliderFlg_B)
@@ -1044,7 +1044,7 @@ public class MOB1rScript : MonoBehaviour
                         SekisyoInt += 5;
                     }
                 }
-                dbuff = SD.DecConv(GOLD * (decimal.Parse((LVD.Tr_LvSekisyo1 + SekisyoInt).ToString()) * 0.01M));
+                dbuff = SD.DecConv(GOLD * (decimal.Parse((LVD.Tr_LvSekisyo2 + SekisyoInt).ToString()) * 0.01M));
                 if (dbuff > 9999999999999999999M)
                 {
                     dbuff = 9999999999999999999M;
@@ -2261,8 +2261,7 @@ public class MOB1rScript : MonoBehaviour
                 if (MI.MOB15_R6DXF2 == 1)
                 {
                     HaneDorpBase = 17500;
-                    // This tests R6DXF2 again, so reaching 17500 also always gives 16200.
-                    if (MI.MOB15_R6DXF2 == 1)
+                    if (MI.MOB15_R6DXF3 == 1)
                     {
                         HaneDorpBase = 16200;
                     }

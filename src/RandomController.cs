@@ -8,7 +8,7 @@ public static class SJTB
 	public static int[] SJ_Table;
 	public static void SJ_Set()
 	{
-		// Holds 46 entries but only indices 0 to 44 are set, so index 45 stays 0.
+		// Holds 46 entries: the thresholds at 0 to 44 and the -1 end marker at 45.
 		SJ_Table = new int[46];
 		// The values rise strictly from 180 up to 215000000, so the table is sorted in ascending
 		// order.
@@ -57,6 +57,7 @@ public static class SJTB
 		SJ_Table[42] = 190000000;
 		SJ_Table[43] = 200000000;
 		SJ_Table[44] = 215000000;
+		SJ_Table[45] = -1;
 	}
 }
 

@@ -352,8 +352,8 @@ public class Ranking : MonoBehaviour {
 				ibuff6 += 3;
 				sbuff6 = sbuff5.Substring(ibuff6);
 				
-				if(sbuff5 == string.Empty || sbuff5 == "0"){
-					sbuff5 = "-";
+				if(sbuff5r == string.Empty || sbuff5r == "0"){
+					sbuff5r = "-";
 				}
 
 				// The rebirth count is shown with the suffix 転生.
