@@ -82,4 +82,23 @@ public partial class LareOpenButton : MonoBehaviour {
 //=============================================
 		StartCoroutine(LCharEnabledCheckFunc());
 	}
+
+	/// <summary>
+	/// Lock overlays of the rare-item rows, by rebirths: the same thresholds as
+	/// CharOpen.CharEnabledCheckFunc, row n (6..15, 17..26, 28..32) on SD.HRCHARnGO and SD.HR2CHARnGO.
+	/// </summary>
+	IEnumerator LCharEnabledCheckFunc() {
+		yield return null;
+		GameObject[] h = { SD.HRCHAR6GO, SD.HRCHAR7GO, SD.HRCHAR8GO, SD.HRCHAR9GO, SD.HRCHAR10GO, SD.HRCHAR11GO, SD.HRCHAR12GO, SD.HRCHAR13GO, SD.HRCHAR14GO, SD.HRCHAR15GO,
+			SD.HRCHAR17GO, SD.HRCHAR18GO, SD.HRCHAR19GO, SD.HRCHAR20GO, SD.HRCHAR21GO, SD.HRCHAR22GO, SD.HRCHAR23GO, SD.HRCHAR24GO, SD.HRCHAR25GO, SD.HRCHAR26GO,
+			SD.HRCHAR28GO, SD.HRCHAR29GO, SD.HRCHAR30GO, SD.HRCHAR31GO, SD.HRCHAR32GO };
+		GameObject[] h2 = { SD.HR2CHAR6GO, SD.HR2CHAR7GO, SD.HR2CHAR8GO, SD.HR2CHAR9GO, SD.HR2CHAR10GO, SD.HR2CHAR11GO, SD.HR2CHAR12GO, SD.HR2CHAR13GO, SD.HR2CHAR14GO, SD.HR2CHAR15GO,
+			SD.HR2CHAR17GO, SD.HR2CHAR18GO, SD.HR2CHAR19GO, SD.HR2CHAR20GO, SD.HR2CHAR21GO, SD.HR2CHAR22GO, SD.HR2CHAR23GO, SD.HR2CHAR24GO, SD.HR2CHAR25GO, SD.HR2CHAR26GO,
+			SD.HR2CHAR28GO, SD.HR2CHAR29GO, SD.HR2CHAR30GO, SD.HR2CHAR31GO, SD.HR2CHAR32GO };
+		int[] need = { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 15, 20, 25, 30, 40, 50, 60, 70, 80, 100, 150, 200, 300, 500, 800 };
+		for (int i = 0; i < need.Length; i++) {
+			h[i].SetActive(GSD.PL_RC < need[i]);
+			h2[i].SetActive(GSD.PL_RC < need[i]);
+		}
+	}
 }
