@@ -57,6 +57,11 @@ public static partial class SD
         HCHAR17GO = GameObject.Find("HCHAR17"); HCHAR18GO = GameObject.Find("HCHAR18"); HCHAR19GO = GameObject.Find("HCHAR19"); HCHAR20GO = GameObject.Find("HCHAR20"); HCHAR21GO = GameObject.Find("HCHAR21");
         HCHAR22GO = GameObject.Find("HCHAR22"); HCHAR23GO = GameObject.Find("HCHAR23"); HCHAR24GO = GameObject.Find("HCHAR24"); HCHAR25GO = GameObject.Find("HCHAR25"); HCHAR26GO = GameObject.Find("HCHAR26");
         HCHAR28GO = GameObject.Find("HCHAR28"); HCHAR29GO = GameObject.Find("HCHAR29"); HCHAR30GO = GameObject.Find("HCHAR30"); HCHAR31GO = GameObject.Find("HCHAR31"); HCHAR32GO = GameObject.Find("HCHAR32");
+        // The rare-item menu's lock overlays, which LareOpenButton.LCharEnabledCheckFunc sets.
+        foreach (System.Reflection.FieldInfo f in typeof(SD).GetFields())
+        {
+            if ((f.Name.StartsWith("HRCHAR") || f.Name.StartsWith("HR2CHAR")) && f.Name != "HRCHAR33GO") { f.SetValue(null, GameObject.Find(f.Name.Substring(0, f.Name.Length - 2))); }
+        }
         TCGO1 = GameObject.Find("TC1").GetComponent<Text>(); TCGO2 = GameObject.Find("TC2").GetComponent<Text>(); TCGO3 = GameObject.Find("TC3").GetComponent<Text>();
         TCGO4 = GameObject.Find("TC4").GetComponent<Text>(); TCGO5 = GameObject.Find("TC5").GetComponent<Text>(); TCGO6 = GameObject.Find("TC6").GetComponent<Text>();
         TCGO7 = GameObject.Find("TC7").GetComponent<Text>(); TCGO8 = GameObject.Find("TC8").GetComponent<Text>(); TCGO9 = GameObject.Find("TC9").GetComponent<Text>();
@@ -197,15 +202,13 @@ public static partial class SD
     }
 
     /// <summary>
-    /// Shows the loaded feather, wing and SJ counts, and writes the -1 end marker CrawlerScripts
-    /// expects after the last feather threshold of SJ_Table.
+    /// Shows the loaded feather, wing and SJ counts.
     /// </summary>
     public static void SetRCSJ()
     {
         Rc_ValueGO.GetComponent<Text>().text = GSD.PL_RC_VCOUNT.ToString();
         GameObject.Find("ZRC_Value").GetComponent<Text>().text = GSD.PL_RC_VCOUNT2.ToString();
         SJTX.text = GSD.PL_SJ_VCOUNT.ToString();
-        SJTB.SJ_Table[SJTB.SJ_Table.Length - 1] = -1;
     }
 
     /// <summary>
