@@ -14,6 +14,13 @@ using Xunit;
 /// PlayerPrefs file, the server stand-in on loopback behind http_proxy.</summary>
 public static class Game
 {
+	// The game's static fields as a new process has them, taken before any test changes them.
+	static readonly (FieldInfo, object)[] Initial = typeof(MainScript).Assembly.GetTypes()
+		.Where(t => !t.IsGenericTypeDefinition)
+		.SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+		.Where(f => !f.IsLiteral && !f.IsInitOnly)
+		.Select(f => (f, f.GetValue(null) is Array a ? a.Clone() : f.GetValue(null))).ToArray();
+
 	static Game()
 	{
 		var server = GameServerHost.Start("http://127.0.0.1:0");
@@ -28,12 +35,7 @@ public static class Game
 	{
 		Environment.SetEnvironmentVariable("PLAYERPREFS", prefs ?? NewPrefs());
 		Host.Reset();
-		foreach (Type t in typeof(MainScript).Assembly.GetTypes().Where(t => !t.IsGenericTypeDefinition))
-		{
-			foreach (FieldInfo f in t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
-				if (!f.IsLiteral && !f.IsInitOnly) f.SetValue(null, null);
-			t.TypeInitializer?.Invoke(null, null);
-		}
+		foreach (var (f, v) in Initial) f.SetValue(null, v is Array a ? a.Clone() : v);
 		Scenes.Start();
 		Scenes.Run(0.1f);
 	}

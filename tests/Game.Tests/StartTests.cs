@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -8,7 +9,7 @@ public class StartTests
 	{
 		Game.Start();
 		Assert.True(SD.MainFlg);
-		Assert.NotNull(GameObject.Find("MainObj"));
-		Assert.Null(GameObject.Find("Loader"));
+		Assert.Contains(Host.Objects, g => g.name == "MainObj");
+		Assert.DoesNotContain(Host.Objects, g => g.name == "Loader");
 	}
 }
