@@ -25,7 +25,8 @@ public static class GameServerHost
         o.MapGet("/NCHECK.php", () => "OK");
         o.MapGet("/t.php", (string? NO) =>
         {
-            if (NO is not ("1" or "2" or "3")) return "NG";
+            // The game asks for 1-3; any weather digit VERGET5 can report (0-4) is kept.
+            if (NO is not ("0" or "1" or "2" or "3" or "4")) return "NG";
             state.Weather = int.Parse(NO);
             return "echo " + NO;
         });
