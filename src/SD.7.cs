@@ -29,7 +29,7 @@ public static partial class SD
         if (MOB1_3F == 1) { per += MI.MOB1_R3DXF3 == 1 ? 20 : MI.MOB1_R3DXF2 == 1 ? 10 : MI.MOB1_R3DXF == 1 ? 5 : 1; }
         if (MOB1_6F == 1) { per += MI.MOB1_R6DXF == 1 ? 10 : 4; }
         if (MI.MOB1_R6DXF2 == 1) { add = MI.MOB1_R6DXF3 == 1 ? 5000000000m : 1000000000m; }
-        decimal keep = DecConv(GSD.GOLD_GL * per / 100) + add;
+        decimal keep = DecConv(GSD.GOLD_GL / 100 * per) + add;
         if (keep < GSD.GOLD_GL) { GSD.GOLD_GL = keep; }
 
         GSD.PL_RC++;
