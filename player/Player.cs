@@ -33,6 +33,7 @@ public static class Player
 				case "wait": Scenes.Run(float.Parse(a[1], CultureInfo.InvariantCulture)); return "";
 				case "click": return Click(a);
 				case "type": Find(a[1]).GetComponent<Text>().text = string.Join(" ", a.Skip(2)); return "";
+				case "slide": Find(a[1]).GetComponent<Slider>().value = float.Parse(a[2], CultureInfo.InvariantCulture); return "";
 				case "tap":
 					Host.Tap(float.Parse(a[1], CultureInfo.InvariantCulture), float.Parse(a[2], CultureInfo.InvariantCulture));
 					Scenes.Run(Time.deltaTime);
@@ -57,6 +58,8 @@ public static class Player
 	{
 		string[] sm = a[2].Split('.');
 		Type type = typeof(MainScript).Assembly.GetType(sm[0]) ?? throw new ArgumentException("no script " + sm[0]);
+		// As in Unity, a button the game has disabled takes no press.
+		if (!Find(a[1]).GetComponent<Button>().enabled) return a[1] + " is disabled";
 		MonoBehaviour script = Host.Script(Find(a[1]), type);
 		string[] args = a.Skip(3).Where(x => !x.Contains('=')).ToArray();
 		foreach (string[] fv in a.Skip(3).Where(x => x.Contains('=')).Select(x => x.Split('=', 2)))
@@ -78,10 +81,17 @@ public static class Player
 
 	static string Show(string path)
 	{
-		string last = path.Split('/').Last();
-		GameObject g = Host.Objects.Where(o => o.name == last).OrderBy(o => o.activeInHierarchy ? 0 : 1).FirstOrDefault();
+		GameObject g = Host.Objects.Where(o => At(o.transform, path.Split('/'))).OrderBy(o => o.activeInHierarchy ? 0 : 1).FirstOrDefault();
 		if (g == null) return path + ": none";
 		Text t = g.GetComponent<Text>();
 		return path + ": \"" + t.text + "\" active=" + g.activeInHierarchy + " scale=" + g.transform.localScale + " pos=" + g.transform.position;
+	}
+
+	/// <summary>Whether the object ends the path: its name is the last part, its parents' names the parts before.</summary>
+	static bool At(Transform t, string[] path)
+	{
+		for (int i = path.Length - 1; i >= 0; i--, t = t.parent)
+			if (t == null || t.gameObject.name != path[i]) return false;
+		return true;
 	}
 }
