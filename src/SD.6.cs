@@ -202,11 +202,12 @@ public static partial class SD
     }
 
     /// <summary>
-    /// Shows the loaded feather, wing and SJ counts.
+    /// Shows the loaded feather, wing, SJ and star counts.
     /// </summary>
     public static void SetRCSJ()
     {
         Rc_ValueGO.GetComponent<Text>().text = GSD.PL_RC_VCOUNT.ToString();
+        GameObject.Find("StarText").GetComponent<Text>().text = GSD.STAR_GL.ToString();
         GameObject.Find("ZRC_Value").GetComponent<Text>().text = GSD.PL_RC_VCOUNT2.ToString();
         SJTX.text = GSD.PL_SJ_VCOUNT.ToString();
     }
