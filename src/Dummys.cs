@@ -18,7 +18,7 @@ public partial class Dummys : MonoBehaviour
     /// Picks the rare-menu objects into MI's arrays, then shows them as LareOpenButton.RareItemCheckMe
     /// does, plus the ULT marks: for creature n and slot k, "MOBn_Rk" (MI.MOBn_RGO[k]) and its marks
     /// "MOBn_RkDX", "MOBn_RkDX2", "MOBn_RkDX3" (RGODX, RGODX2, RGODX3), children of SD.LAREMenuGO.
-    /// Slots 1..RItemLv (0..6) are shown, a mark when its MI.MOBn_RkDXF / DXF2 / DXF3 is 1.
+    /// Slots 1..RItemLv (0..6) are shown, a mark when its MI.MOBn_RkDXF / DXF2 / DXF3 is 1; the rest are hidden.
     /// </summary>
     IEnumerator RareItemCheckIE()
     {
@@ -34,10 +34,7 @@ public partial class Dummys : MonoBehaviour
                 {
                     GameObject go = SD.LAREMenuGO.transform.FindChild("MOB" + n + "_R" + k + kind[j]).gameObject;
                     ((GameObject[])MIField("MOB" + n + "_RGO" + kind[j]))[k] = go;
-                    if (hnt <= 6 && k <= hnt && (j == 0 || (int)MIField("MOB" + n + "_R" + k + "DXF" + kind[j].Substring(2)) == 1))
-                    {
-                        go.SetActive(true);
-                    }
+                    go.SetActive(hnt <= 6 && k <= hnt && (j == 0 || (int)MIField("MOB" + n + "_R" + k + "DXF" + kind[j].Substring(2)) == 1));
                 }
             }
         }

@@ -15,8 +15,8 @@ public class KyoukaNGWindowOKScript : MonoBehaviour {
         {
             SD.KyoukaWindowGO.SetActive(false);
         }
-        // At upgrade level 2 the attempt needs at least 3, so with fewer the window closes.
-        if (SD.KyoukaLv == 2 && GSD.PL_HAM < 3)
+        // At upgrade levels 2 and 3 the attempt needs at least 3, so with fewer the window closes.
+        if (SD.KyoukaLv >= 2 && GSD.PL_HAM < 3)
         {
             SD.KyoukaWindowGO.SetActive(false);
         }
