@@ -19,6 +19,8 @@ public static class Scenes
 	// Spell and rebirth areas cover the whole field while they are shown.
 	static readonly string[] Fields = { "Meteo_Collider", "Quake_Collider", "Tempest_Collider", "RC_Collider" };
 	static readonly HashSet<(GameObject, GameObject)> touching = new HashSet<(GameObject, GameObject)>();
+	// Creatures live before the last frame: their Start has run, as in Unity before physics reaches them.
+	static HashSet<GameObject> started = new HashSet<GameObject>();
 
 	/// <summary>Starts the game: registers the prefabs and builds the loading scene, which loads the main scene.</summary>
 	public static void Start()
@@ -158,6 +160,9 @@ public static class Scenes
 	{
 		List<GameObject> live = Host.Objects.Where(g => g.activeInHierarchy).ToList();
 		List<GameObject> creatures = live.Where(g => g.tag.StartsWith("MOB")).ToList();
+		HashSet<GameObject> ready = started;
+		started = new HashSet<GameObject>(creatures);
+		creatures.RemoveAll(c => !ready.Contains(c));
 		foreach (GameObject area in live.Where(g => Areas.ContainsKey(g.name) || Fields.Contains(g.name)))
 			foreach (GameObject c in creatures)
 			{
