@@ -64,7 +64,7 @@ public class SaveAndStartTests
 		string prefs = Game.NewPrefs();
 		Game.Start(prefs);
 		Game.Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
-		for (int i = 0; i < 3; i++) Game.Do("click MeteoPanel MeteoInstantiate.MeteoClick");
+		for (int i = 0; i < 3; i++) { Game.Do("click MeteoPanel MeteoInstantiate.MeteoClick"); Game.Do("wait 4"); }
 		Game.Do("click InstButton1 ImageChangesScript.ONOROFF NO=1");
 		Game.Do("click SettingButton SettingOpen.SettingOpenFunc");
 		GameObject.Find("BGMSlider").GetComponent<Slider>().value = 0.25f;

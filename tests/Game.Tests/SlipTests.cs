@@ -83,6 +83,7 @@ public class SlipTests
 				web.GetStringAsync(SD.URL_UP + "name=" + other + "&score=1&RCC=2").Wait();
 		Game.Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
 		Game.Do("click RankButton RankOpen.RankClickOepnFunc");
+		GSD.PL_SJ_VCOUNT = 999999999; // on the first page whoever else the server holds
 		Game.Do("type EntryBoxText Reborn0");
 		Game.Do("click EntryButton Ranking.EntryFunc");
 		Game.Do("wait 3");
