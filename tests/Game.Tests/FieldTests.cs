@@ -9,21 +9,12 @@ using Xunit;
 /// <summary>The field: creatures walking the lanes, taps, gates, traps and cannons, played through the player.</summary>
 public class FieldTests
 {
-	/// <summary>A new profile in the main scene with the welcome window closed, so the spawners run.</summary>
-	static void Play()
-	{
-		Game.Start();
-		Game.Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
-	}
-
 	static List<GameObject> Creatures(string prefix) { return Host.Objects.Where(g => g.tag.StartsWith("MOB") && g.name.StartsWith(prefix)).ToList(); }
 
 	static decimal HP(GameObject creature)
 	{
 		return (decimal)typeof(MOB1Script).GetField("HP", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(creature.GetComponent<MOB1Script>());
 	}
-
-	static void Tap(GameObject g) { Game.Do(FormattableString.Invariant($"tap {g.transform.position.x} {g.transform.position.y}")); }
 
 	/// <summary>Runs frames until the condition holds, at most the given seconds.</summary>
 	static void WaitUntil(Func<bool> done, float seconds)
@@ -35,7 +26,7 @@ public class FieldTests
 	[Fact]
 	public void CreaturesSpawnOnTheirTimersAndWalkTheirLanes()
 	{
-		Play();
+		Game.Play();
 		Game.Do("wait 3");
 		Assert.Empty(Creatures("MOB1"));
 		Game.Do("wait 1");
@@ -50,15 +41,15 @@ public class FieldTests
 	[Fact]
 	public void ATapDamagesACreatureAndAKillPaysItsGoldAndCountsIt()
 	{
-		Play();
+		Game.Play();
 		GSD.PL_ATK = 10;
 		Game.Do("wait 4");
 		GameObject c = Creatures("MOB1_")[0];
-		Tap(c);
+		Game.Tap(c);
 		decimal hp = HP(c);
 		Assert.InRange(hp, 1, 29);
 		Assert.Equal((float)hp / 30f, c.transform.Find("GW").localScale.x, 4);
-		for (int i = 0; i < 10 && c != null; i++) Tap(c);
+		for (int i = 0; i < 10 && c != null; i++) Game.Tap(c);
 		Assert.True(c == null);
 		Assert.Equal(2 * MOB.MOB1GOLD[1], GSD.GOLD_GL);
 		Assert.Equal(1, GSD.PL_SJ_VCOUNT);
@@ -68,7 +59,7 @@ public class FieldTests
 	[Fact]
 	public void ACreatureThatReachesItsGateLeavesWithoutReward()
 	{
-		Play();
+		Game.Play();
 		Game.Do("wait 4");
 		GameObject c = Creatures("MOB1_")[0];
 		float y = 0;
@@ -82,7 +73,7 @@ public class FieldTests
 	[Fact]
 	public void ATollGateTakesGoldAndSpikesHurtACreatureThatPasses()
 	{
-		Play();
+		Game.Play();
 		GSD.GOLD_GL = 10000000;
 		Game.Do("click SEKISYO1/PlusButton TrapPlusButtonScript.TrapAdds NO=10");
 		Game.Do("click TOGE/PlusButton TrapPlusButtonScript.TrapAdds NO=1");
@@ -101,7 +92,7 @@ public class FieldTests
 	[Fact]
 	public void ABuiltCannonFiresAMeteorThatKillsTheCreaturesOnTheField()
 	{
-		Play();
+		Game.Play();
 		GSD.GOLD_GL = 30000000;
 		Game.Do("click TAIHOU/PlusButton TrapPlusButtonScript.TrapAdds NO=1");
 		Assert.Equal(1, LVD.Tr_Taihou);
@@ -126,7 +117,7 @@ public class FieldTests
 		Console.SetError(log);
 		try
 		{
-			Play();
+			Game.Play();
 			GSD.GOLD_GL = 1000000000000;
 			GSD.PL_ATK = 20;
 			SHOP_DATA.SHOP_METEO_COUNT = SHOP_DATA.SHOP_QUAKE_COUNT = SHOP_DATA.SHOP_TEMPEST_COUNT = 5;
@@ -143,7 +134,7 @@ public class FieldTests
 				Game.Do("wait 1");
 				if (SD.RareGetMenuGO.activeInHierarchy) Game.Do("click RAREGETOKBUTTON RareGetOKButtonScript.RareOKButtonScriptFunction");
 				List<GameObject> field = Host.Objects.Where(g => g.tag.StartsWith("MOB")).ToList();
-				if (field.Count > 0) Tap(field[random.Next(field.Count)]);
+				if (field.Count > 0) Game.Tap(field[random.Next(field.Count)]);
 				if (s % 20 == 5) Game.Do("click " + spells[s / 20 % spells.Length]);
 			}
 			Assert.True(GSD.PL_SJ_VCOUNT > 100);

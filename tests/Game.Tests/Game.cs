@@ -48,5 +48,20 @@ public static class Game
 		return output;
 	}
 
+	/// <summary>A new profile (or the given one) in the main scene, the welcome window closed if it shows.</summary>
+	public static void Play(string prefs = null)
+	{
+		Start(prefs);
+		if (SD.AlreadyMenuGO.activeInHierarchy) Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
+	}
+
+	/// <summary>Whether an object at the path is shown, without making a placeholder as GameObject.Find would.</summary>
+	public static bool Shown(string path) { return Host.Objects.Any(g => g.activeInHierarchy && ("/" + PathOf(g)).EndsWith("/" + path)); }
+
+	static string PathOf(GameObject g) { return g.transform.parent == null ? g.name : PathOf(g.transform.parent.gameObject) + "/" + g.name; }
+
+	/// <summary>A tap at the object's position.</summary>
+	public static void Tap(GameObject g) { Do(FormattableString.Invariant($"tap {g.transform.position.x} {g.transform.position.y}")); }
+
 	public static string Text(string path) { return GameObject.Find(path).GetComponent<Text>().text; }
 }

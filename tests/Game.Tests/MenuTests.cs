@@ -13,8 +13,6 @@ public class MenuTests
 		if (SD.AlreadyMenuGO.activeInHierarchy) Game.Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
 	}
 
-	static bool Shown(string name) { return GameObject.Find(name) != null; }
-
 	[Fact]
 	public void SkillMenuLevelsUpBy1_10_100AndRefusesWithoutGold()
 	{
@@ -22,7 +20,7 @@ public class MenuTests
 		Play(prefs);
 		GSD.GOLD_GL = 10000000;
 		Game.Do("click SkillButton SkillOpen.SkillOpenFunc");
-		Assert.True(Shown("SKILLMENU") && SD.MO_FLG);
+		Assert.True(Game.Shown("SKILLMENU") && SD.MO_FLG);
 		foreach (int no in new[] { 1, 10, 100 }) Game.Do("click KISO/PlusButton SkillPlusButtonScript.SkillAdds NO=" + no);
 		Assert.Equal(112, LVD.SK_LvBaseAtk);
 		Assert.Equal(10000000 - Enumerable.Range(1, 111).Sum(l => Table.Tb_BaseAtk[l]), GSD.GOLD_GL);
@@ -35,7 +33,7 @@ public class MenuTests
 		Assert.Equal(Table.Tb_BaseAtk[112] - 1, GSD.GOLD_GL);
 
 		Game.Do("click SKILLMENU/SkillCloseButton SkillCloseButtonScript.SkillCloseFunc");
-		Assert.False(Shown("SKILLMENU") || SD.MO_FLG);
+		Assert.False(Game.Shown("SKILLMENU") || SD.MO_FLG);
 		Play(prefs);
 		Assert.Equal(112, LVD.SK_LvBaseAtk);
 	}
@@ -47,10 +45,10 @@ public class MenuTests
 		Play(prefs);
 		GSD.GOLD_GL = 1000000000000m;
 		Game.Do("click TrapButton TrapOpen.TrapOpenFunc");
-		Assert.True(Shown("TRAPMENU") && SD.MO_FLG);
+		Assert.True(Game.Shown("TRAPMENU") && SD.MO_FLG);
 		string[] rows = { "SEKISYO1", "SEKISYO2", "TOGE", "TOGE2", "TOGE3", "TAIHOU", "TAIHOU2", "TAIHOU3" };
 		foreach (string row in rows) Game.Do("click " + row + "/PlusButton TrapPlusButtonScript.TrapAdds NO=1");
-		Assert.All(new[] { "SAKU_A", "SAKU_B", "Toge", "Toge2", "Toge3", "Taihou", "Taihou2", "Taihou3" }, n => Assert.True(Shown(n), n));
+		Assert.All(new[] { "SAKU_A", "SAKU_B", "Toge", "Toge2", "Toge3", "Taihou", "Taihou2", "Taihou3" }, n => Assert.True(Game.Shown(n), n));
 		Assert.Equal(new[] { 1, 1, 1, 1, 1, 1, 1, 1 }, new[] { LVD.Tr_LvSekisyo1, LVD.Tr_LvSekisyo2, LVD.Tr_LvToge, LVD.Tr_LvToge2, LVD.Tr_LvToge3, LVD.Tr_Taihou, LVD.Tr_Taihou2, LVD.Tr_Taihou3 });
 		// Gates stop at 5 + rebirths; cannons go on to 50.
 		Game.Do("click SEKISYO1/PlusButton TrapPlusButtonScript.TrapAdds NO=10");
@@ -61,15 +59,15 @@ public class MenuTests
 
 		Game.Do("click TOGE2/Icons TImageChangeScript.TOGEONOROFF NO=2");
 		Game.Do("click TAIHOU3/Icons TImageChangeScript.ONOROFF NO=3");
-		Assert.False(Shown("Toge2") || Shown("Taihou3"));
+		Assert.False(Game.Shown("Toge2") || Game.Shown("Taihou3"));
 		Assert.Equal((0, 0), (SD.Tg_FLG2, SD.Tin_FLG3));
 		Game.Do("click TOGE2/Icons TImageChangeScript.TOGEONOROFF NO=2");
-		Assert.True(Shown("Toge2"));
+		Assert.True(Game.Shown("Toge2"));
 
 		Game.Do("click TRAPMENU/TrapCloseButton TrapCloseButtonScript.TrapCloseFunc");
-		Assert.False(Shown("TRAPMENU") || SD.MO_FLG);
+		Assert.False(Game.Shown("TRAPMENU") || SD.MO_FLG);
 		Play(prefs);
-		Assert.True(Shown("SAKU_B") && Shown("Toge2") && !Shown("Taihou3"));
+		Assert.True(Game.Shown("SAKU_B") && Game.Shown("Toge2") && !Game.Shown("Taihou3"));
 	}
 
 	[Fact]
@@ -79,7 +77,7 @@ public class MenuTests
 		Play(prefs);
 		GSD.GOLD_GL = 100000000;
 		Game.Do("click CharButton CharOpen.CharOpenFunc");
-		Assert.True(Shown("CharMenu") && SD.MO_FLG);
+		Assert.True(Game.Shown("CharMenu") && SD.MO_FLG);
 		Game.Do("click MOB2/PlusButton CharPlusButtonScript.CharAdds NO=1");
 		Assert.Equal(1, LVD.Ch_LvMob2);
 		Game.Do("click MOB2/PlusButton CharPlusButtonScript.CharAdds NO=100");
@@ -94,7 +92,7 @@ public class MenuTests
 		Assert.Equal(0f, GameObject.Find("MOB2/LvDownButtons").transform.localScale.x);
 
 		Game.Do("click CharMenu/CharCloseButton CharCloseButtonScript.CharCloseFunc");
-		Assert.False(Shown("CharMenu") || SD.MO_FLG);
+		Assert.False(Game.Shown("CharMenu") || SD.MO_FLG);
 		Game.Do("wait 10");
 		Assert.Contains(Host.Objects, g => g.name.StartsWith("MOB2_"));
 
@@ -116,7 +114,7 @@ public class MenuTests
 		Play(prefs);
 		GSD.STAR_GL = 14;
 		Game.Do("click ShopButton ShopOpen.SOpenFunc");
-		Assert.True(Shown("STARSHOP") && SD.MO_FLG);
+		Assert.True(Game.Shown("STARSHOP") && SD.MO_FLG);
 		Game.Do("click KHAM/PlusButton ShopPlusButton.ShopPlusFunc");
 		Assert.Equal((0, 14), (GSD.PL_HAM, GSD.STAR_GL));
 
@@ -136,7 +134,7 @@ public class MenuTests
 		Assert.Equal("4", Game.Text("MeteoPanel/CountTXT"));
 
 		Game.Do("click STARSHOP/ShopCloseButton ShopCloseButton.ShopCloseFunc");
-		Assert.False(Shown("STARSHOP") || SD.MO_FLG);
+		Assert.False(Game.Shown("STARSHOP") || SD.MO_FLG);
 		Play(prefs);
 		Assert.Equal(left.ToString(), Game.Text("StarText"));
 		Assert.Equal((4, 1), (SHOP_DATA.SHOP_METEO_COUNT, SHOP_DATA.SHOP_GSHOOTER_COUNT));
@@ -187,7 +185,7 @@ public class MenuTests
 		string prefs = Game.NewPrefs();
 		Play(prefs);
 		Game.Do("click SettingButton SettingOpen.SettingOpenFunc");
-		Assert.True(Shown("SettingMenu") && SD.MO_FLG);
+		Assert.True(Game.Shown("SettingMenu") && SD.MO_FLG);
 		Game.Do("click SettingMenu/SavePlus SettingScript.SavePlus");
 		Game.Do("click SettingMenu/OFFBTN SettingScript.AOff");
 		Game.Do("click SettingMenu/CPlus SettingScript.CPlus");
@@ -196,14 +194,14 @@ public class MenuTests
 		Assert.Equal((4, 0, 21), (GSD.SaveInterval, SD.AudioFlg, GSD.POPC));
 		Assert.Equal((0f, 0.25f), (AudioListener.volume, SD.MainAudios.volume));
 		Game.Do("click SettingMenu/SettingCloseButton SettingCloseButton.SettingCloseFunc");
-		Assert.False(Shown("SettingMenu") || SD.MO_FLG);
+		Assert.False(Game.Shown("SettingMenu") || SD.MO_FLG);
 
 		GSD.PL_SJ_VCOUNT = 6000;
 		Game.Do("click SetDetailButton SetDetailOpen.SettingDetailFunc");
-		Assert.True(Shown("SettingDetail") && SD.MO_FLG);
+		Assert.True(Game.Shown("SettingDetail") && SD.MO_FLG);
 		Assert.Equal(("6000 体", "K"), (Game.Text("TxSJ"), Game.Text("TxHai")));
 		Game.Do("click SettingDetail/CloseButton SettingScript.SetDetailCloseFunc");
-		Assert.False(Shown("SettingDetail") || SD.MO_FLG);
+		Assert.False(Game.Shown("SettingDetail") || SD.MO_FLG);
 		AudioListener.volume = 1f;
 		Play(prefs);
 		Assert.Equal((4, 0, 21, 0f, 0.25f), (GSD.SaveInterval, SD.AudioFlg, GSD.POPC, AudioListener.volume, SD.MainAudios.volume));

@@ -26,18 +26,17 @@ public class SaveAndStartTests
 
 	static int[] Levels() { return typeof(LVD).GetFields().Where(f => f.FieldType == typeof(int)).Select(f => (int)f.GetValue(null)).ToArray(); }
 
-	static bool Shown(string name) { return Host.Objects.Any(g => g.name == name && g.activeInHierarchy); }
 
 	[Fact]
 	public void OnlyTheFirstStartMakesAProfileAndWelcomes()
 	{
 		string prefs = Game.NewPrefs();
 		Game.Start(prefs);
-		Assert.True(Shown("AlreadyWindows"));
+		Assert.True(Game.Shown("AlreadyWindows"));
 		int id = GSD.PL_ID_GL;
 
 		Game.Start(prefs);
-		Assert.False(Shown("AlreadyWindows"));
+		Assert.False(Game.Shown("AlreadyWindows"));
 		Assert.Equal(id, GSD.PL_ID_GL);
 	}
 
@@ -90,7 +89,7 @@ public class SaveAndStartTests
 		Assert.Equal(0.5f, SD.SelectAudio.volume);
 		Assert.Equal(items, Items());
 		Game.Do("wait 1");
-		Assert.True(Shown("AlreadyWindows"));
+		Assert.True(Game.Shown("AlreadyWindows"));
 		Assert.StartsWith("12", Game.Text("ALDT2"));
 	}
 
@@ -122,7 +121,7 @@ public class SaveAndStartTests
 		Game.Start(prefs);
 		Assert.Equal(levels, Levels());
 		Assert.Equal("1", Game.Text("RCK_Value"));
-		Assert.True(Shown("SAKU_A"));
+		Assert.True(Game.Shown("SAKU_A"));
 		Assert.Equal(code, GSD.CLCODE);
 		Assert.Equal(1, GSD.DENDOUFLG);
 	}
@@ -153,9 +152,9 @@ public class SaveAndStartTests
 		Game.Start();
 		Game.Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
 		Game.Do("click SkillButton SkillOpen.SkillOpenFunc");
-		Assert.True(Shown("SKILLMENU"));
+		Assert.True(Game.Shown("SKILLMENU"));
 		Game.Do("click TrapButton TrapOpen.TrapOpenFunc");
-		Assert.False(Shown("SKILLMENU"));
-		Assert.True(Shown("TRAPMENU"));
+		Assert.False(Game.Shown("SKILLMENU"));
+		Assert.True(Game.Shown("TRAPMENU"));
 	}
 }

@@ -6,18 +6,12 @@ using Xunit;
 /// <summary>Skill menu and level-up, rebirth, kill counts, the stats window and the rare-items window.</summary>
 public class SkillAndRebirthTests
 {
-	static void Begin(string prefs = null)
-	{
-		Game.Start(prefs);
-		Game.Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
-	}
-
 	static string Row(GameObject row, string child) { return row.transform.FindChild(child).GetComponent<Text>().text; }
 
 	[Fact]
 	public void SkillMenuShowsCostAndCapAndALevelUpSpendsGold()
 	{
-		Begin();
+		Game.Play();
 		GSD.GOLD_GL = 1000;
 		Game.Do("click SkillButton SkillOpen.SkillOpenFunc");
 		Assert.Equal("1 / 5000", Row(SD.KISOGO, "LvValue"));
@@ -34,7 +28,7 @@ public class SkillAndRebirthTests
 	[Fact]
 	public void SkillMenuOpensWithEverySkillAtItsCapAndAPressThereBuysNothing()
 	{
-		Begin();
+		Game.Play();
 		GSD.GOLD_GL = 99999999999999999999999999m;
 		GSD.PL_RC = 99;
 		LVD.SK_LvBaseAtk = Table.Rm_BaseAtk; LVD.SK_LvGold = Table.Rm_Gold; LVD.SK_LvGoldBundel = Table.Rm_GoldBundel;
@@ -53,7 +47,7 @@ public class SkillAndRebirthTests
 	public void RebirthSpendsAFeatherResetsLevelsAndRaisesTheCountAndCapAcrossARestart()
 	{
 		string prefs = Game.NewPrefs();
-		Begin(prefs);
+		Game.Play(prefs);
 		GSD.PL_RC_VCOUNT = 1;
 		GSD.GOLD_GL = 5000;
 		LVD.SK_LvBaseAtk = 10;
@@ -82,7 +76,7 @@ public class SkillAndRebirthTests
 	[Fact]
 	public void RebirthCarriesOverTheItemsShareOfTheLargestPurse()
 	{
-		Begin();
+		Game.Play();
 		GSD.PL_RC_VCOUNT = 1;
 		GSD.GOLD_GL = 19900000000000000000000000000m;
 		SD.MOB1_3F = 1;
@@ -96,7 +90,7 @@ public class SkillAndRebirthTests
 	[Fact]
 	public void AKillByTapsCountsForItsType()
 	{
-		Begin();
+		Game.Play();
 		GSD.PL_ATK = 1000;
 		Game.Do("wait 5");
 		GameObject mob = Host.Objects.First(g => g.name == "MOB1_1");
@@ -110,7 +104,7 @@ public class SkillAndRebirthTests
 	[Fact]
 	public void StatsWindowCountsEnhancedRareItemsByTier()
 	{
-		Begin();
+		Game.Play();
 		MI.MOB1_R1DXF = 1;
 		MI.MOB2_R3DXF = MI.MOB2_R3DXF2 = 1;
 		MI.MOB32_R6DXF = MI.MOB32_R6DXF2 = MI.MOB32_R6DXF3 = 1;
@@ -123,7 +117,7 @@ public class SkillAndRebirthTests
 	[Fact]
 	public void RareItemsWindowShowsOwnedItemsTheirMarksAndLocks()
 	{
-		Begin();
+		Game.Play();
 		MI.MOB1_RItemLv = 2;
 		MI.MOB1_R1DXF = 1;
 		GSD.PL_RC = 1;

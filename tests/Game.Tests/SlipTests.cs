@@ -18,7 +18,6 @@ public class SlipTests
 
 	static bool Shown(string prefix) { return Host.Objects.Any(g => g.name.StartsWith(prefix)); }
 
-	static void Tap(GameObject g) { Game.Do(FormattableString.Invariant($"tap {g.transform.position.x} {g.transform.position.y}")); }
 
 	// The draw's range is the only effect of the tiers, and the draw is chance: the range is read.
 	static int FeatherRange(MonoBehaviour creature)
@@ -112,12 +111,12 @@ public class SlipTests
 		// A kill that stops half-way (here its gold sound is missing) leaves the boss on the field.
 		AudioSource sound = SD.MoneyDropAudio;
 		SD.MoneyDropAudio = null;
-		Tap(boss);
+		Game.Tap(boss);
 		SD.MoneyDropAudio = sound;
 		Game.Do("wait 0.5");
 		Assert.True(Shown("Boss"));
 		// The next tap shows its HP bar below -20%; 85 steps later it is removed.
-		Tap(boss);
+		Game.Tap(boss);
 		Game.Do("wait 2");
 		Assert.False(Shown("Boss"));
 	}

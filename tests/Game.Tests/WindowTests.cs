@@ -19,29 +19,18 @@ public class WindowTests : IDisposable
 
 	static void Do(string command) { Game.Do(command); }
 
-	static void StartAndCloseWelcome(string prefs = null)
-	{
-		Game.Start(prefs);
-		Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
-	}
-
-	// Whether an object at the path is shown, without making a placeholder as GameObject.Find would.
-	static bool Shown(string path) { return Host.Objects.Any(g => g.activeInHierarchy && ("/" + PathOf(g)).EndsWith("/" + path)); }
-
-	static string PathOf(GameObject g) { return g.transform.parent == null ? g.name : PathOf(g.transform.parent.gameObject) + "/" + g.name; }
-
 	static int MI_Int(string field) { return (int)typeof(MI).GetField(field).GetValue(null); }
 
 	[Fact]
 	public void RitualGivesARareItemThroughThePopupIntoTheCollection()
 	{
-		StartAndCloseWelcome();
+		Game.Play();
 		GSD.SOUL = 3000;
 		Do("click GMetaButton GishikiOpenClose.GMetaOpenFunc");
 		Assert.Equal("残回数：10", Game.Text("GMETA/KAISU"));
 		Do("click GMETA/GGISHIKIOK GISHIKI.GMETACLICK");
 		Do("wait 0.1");
-		Assert.True(Shown("RAREGETWIND"));
+		Assert.True(Game.Shown("RAREGETWIND"));
 		Assert.True(SD.MO_FLG);
 		Assert.Equal(0, GSD.SOUL);
 		Assert.Equal(1, GSD.PL_RR_COUNT);
@@ -52,7 +41,7 @@ public class WindowTests : IDisposable
 		Do("click RAREGETWIND RarePopUpScript.AnimOff");
 		Assert.True(GameObject.Find("RAREGETOKBUTTON").GetComponent<Button>().enabled);
 		Do("click RAREGETOKBUTTON RareGetOKButtonScript.RareOKButtonScriptFunction");
-		Assert.False(Shown("RAREGETWIND"));
+		Assert.False(Game.Shown("RAREGETWIND"));
 		Assert.False(SD.MO_FLG);
 
 		int n = Array.Find(new[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26, 28, 29, 30, 31, 32 },
@@ -63,10 +52,10 @@ public class WindowTests : IDisposable
 			Do("wait 0.5");
 			Assert.True(SD.MO_FLG);
 			Assert.Equal("1 / 180", Game.Text("CompleteValue"));
-			Assert.True(Shown("LAREMENU/MOB" + n + "_R1"));
-			Assert.False(Shown("LAREMENU/MOB" + n + "_R2"));
+			Assert.True(Game.Shown("LAREMENU/MOB" + n + "_R1"));
+			Assert.False(Game.Shown("LAREMENU/MOB" + n + "_R2"));
 			Do("click LareCloseButton LareCloseButton.LareCloseFunc");
-			Assert.False(Shown("LAREMENU"));
+			Assert.False(Game.Shown("LAREMENU"));
 			Assert.False(SD.MO_FLG);
 		}
 		Assert.Equal("", errors.ToString());
@@ -75,7 +64,7 @@ public class WindowTests : IDisposable
 	[Fact]
 	public void EnhancementSucceedsFailsAndWarns()
 	{
-		StartAndCloseWelcome();
+		Game.Play();
 		GSD.PL_HAM = 4;
 		SHOP_DATA.SHOP_KSTONE_COUNT = 2;
 		MI.MOB1_RItemLv = 1;
@@ -89,7 +78,7 @@ public class WindowTests : IDisposable
 		SD.GDXKButtonGO.SetActive(true);
 
 		Do("click DXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=1");
-		Assert.True(Shown("KyoukaWindow"));
+		Assert.True(Game.Shown("KyoukaWindow"));
 		Assert.Equal("95.00", Game.Text("KyoukaPercent"));
 		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
 		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
@@ -99,14 +88,14 @@ public class WindowTests : IDisposable
 		Assert.Equal("1", Game.Text("KyoukaStoneLabel"));
 		Do("click KyoukaOKButton KyoukaPMScript.KyoukaOKButtonFunction");
 		Do("wait 1.5");
-		Assert.True(Shown("KyoukaOKWindow"));
+		Assert.True(Game.Shown("KyoukaOKWindow"));
 		Assert.Equal(1, MI.MOB1_R1DXF);
 		Assert.Equal(7, GSD.PL_ATK);
 		Assert.Equal(3, GSD.PL_HAM);
 		Assert.Equal(1, SHOP_DATA.SHOP_KSTONE_COUNT);
-		Assert.True(Shown("LAREMENU/MOB1_R1DX"));
+		Assert.True(Game.Shown("LAREMENU/MOB1_R1DX"));
 		Do("click KyoukaOKWindow KyoukaOKWindowOKScript.WindowClose");
-		Assert.False(Shown("KyoukaWindow"));
+		Assert.False(Game.Shown("KyoukaWindow"));
 		Assert.Equal("", SD.RARE_ITEMNAME);
 
 		// A chance below zero always fails; the window closes once too few hammers are left for another try.
@@ -117,32 +106,32 @@ public class WindowTests : IDisposable
 		Assert.Equal("item GDX", Game.Text("KyoukaValue"));
 		Do("click KyoukaOKButton KyoukaPMScript.KyoukaOKButtonFunction");
 		Do("wait 1.5");
-		Assert.True(Shown("KyoukaNGWindow"));
+		Assert.True(Game.Shown("KyoukaNGWindow"));
 		Assert.Equal(2, GSD.PL_HAM);
 		Assert.Equal(0, MI.MOB1_R1DXF3);
 		Do("click KyoukaNGWindow KyoukaNGWindowOKScript.WindowClose");
-		Assert.False(Shown("KyoukaNGWindow"));
-		Assert.False(Shown("KyoukaWindow"));
+		Assert.False(Game.Shown("KyoukaNGWindow"));
+		Assert.False(Game.Shown("KyoukaWindow"));
 
 		GSD.PL_HAM = 0;
 		Do("click DXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=1");
-		Assert.False(Shown("KyoukaWindow"));
+		Assert.False(Game.Shown("KyoukaWindow"));
 		Assert.Equal("強化ハンマーが足りません", Game.Text("HamTyuuiText"));
 		GSD.PL_HAM = 1;
 		Do("click DXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=1");
 		Do("click KyoukaCloseWindow KyoukaScriptClose.KyoukaCloseFunc");
-		Assert.False(Shown("KyoukaWindow"));
+		Assert.False(Game.Shown("KyoukaWindow"));
 		Assert.Equal("", errors.ToString());
 	}
 
 	[Fact]
 	public void SacrificeTradesSoulsBothWays()
 	{
-		StartAndCloseWelcome();
+		Game.Play();
 		GSD.SOUL = 190;
 		Do("click IkenieButton IkenieOpen.IKOpenFunc");
 		Assert.True(SD.MO_FLG);
-		Assert.True(Shown("MenuWindows/IKENIE"));
+		Assert.True(Game.Shown("MenuWindows/IKENIE"));
 		Assert.Equal("0 / 999", Game.Text("IKHAM/LvValue"));
 		Do("click IKHane/PlusButton IKPlusButtonScript.IKPlusFunc");
 		Do("click IKTsubasa/PlusButton IKPlusButtonScript.IKPlusFunc");
@@ -156,7 +145,7 @@ public class WindowTests : IDisposable
 		Assert.Equal("70", Game.Text("SoulText"));
 		Assert.Equal("0", Game.Text("RC_Value"));
 		Do("click IkenieClose IkenieCloseButton.TrapCloseFunc");
-		Assert.False(Shown("MenuWindows/IKENIE"));
+		Assert.False(Game.Shown("MenuWindows/IKENIE"));
 		Assert.False(SD.MO_FLG);
 		Assert.Equal("", errors.ToString());
 	}
@@ -164,7 +153,7 @@ public class WindowTests : IDisposable
 	[Fact]
 	public void RitualsSpendSoulsForTheirOutcome()
 	{
-		StartAndCloseWelcome();
+		Game.Play();
 		GSD.SOUL = 110;
 		GSD.PL_ATK = 20;
 		foreach (string p in new[] { "Gishiki", "GishikiTenki", "GGishiki", "GMeta" })
@@ -172,7 +161,7 @@ public class WindowTests : IDisposable
 			Do("click GishikiButtons GishikiOpenClose." + p + "OpenFunc");
 			Do("click GishikiButtons GishikiOpenClose." + p + "CloseFunc");
 		}
-		Assert.False(Shown("GISHIKI") || Shown("GTENKI") || Shown("GGISHIKI") || Shown("GMETA"));
+		Assert.False(Game.Shown("GISHIKI") || Game.Shown("GTENKI") || Game.Shown("GGISHIKI") || Game.Shown("GMETA"));
 
 		Do("click GishikiButtons GishikiOpenClose.GishikiOpenFunc");
 		Assert.True(GameObject.Find("GISHIKIOK").GetComponent<Button>().enabled);
@@ -197,22 +186,22 @@ public class WindowTests : IDisposable
 	{
 		string prefs = Game.NewPrefs();
 		Game.Start(prefs);
-		Assert.True(Shown("AlreadyWindows"));
+		Assert.True(Game.Shown("AlreadyWindows"));
 		Assert.True(SD.MO_FLG);
 		Do("click AlreadyWindows AlreadyWindowsScript.AlClicks");
-		Assert.False(Shown("AlreadyWindows"));
+		Assert.False(Game.Shown("AlreadyWindows"));
 		Assert.False(SD.MO_FLG);
 
 		Do("click TipsButtond TipsButtonClickScript.TipsWindowsOpenFunc");
-		Assert.True(Shown("TipsWindows"));
+		Assert.True(Game.Shown("TipsWindows"));
 		Do("click TipsOK TipsOKButton.TipsOKButtonFunc");
-		Assert.False(Shown("TipsWindows") || Shown("TipsButtond") || SD.MO_FLG);
+		Assert.False(Game.Shown("TipsWindows") || Game.Shown("TipsButtond") || SD.MO_FLG);
 		Assert.Equal("10", Game.Text("StarText"));
 
 		Do("click TableButton TableOpenButtonScript.TableOpenFunc");
-		Assert.True(Shown("TableMenu"));
+		Assert.True(Game.Shown("TableMenu"));
 		Do("click TableClose TableCloseButtonScript.TableCloseFunc");
-		Assert.False(Shown("TableMenu"));
+		Assert.False(Game.Shown("TableMenu"));
 
 		Do("click MagicOFF MagicOFF.MagicFunc");
 		Assert.Equal(0f, GameObject.Find("MagicMenu").transform.localScale.x);
@@ -235,35 +224,35 @@ public class WindowTests : IDisposable
 		Do("wait 0.1");
 		Game.Start(prefs);
 		Do("click OngakuButton SSOpen.SSOpens");
-		Assert.True(Shown("ONGAKU"));
+		Assert.True(Game.Shown("ONGAKU"));
 		Do("click ONGAKU/Rain SoundSetCode.AudioStarts NOS=2");
 		Assert.True(SD.AmeAudios.isPlaying);
 		Assert.False(SD.MainAudios.isPlaying);
 		Do("click ONGAKU/Close SSOpen.SSClose");
-		Assert.False(Shown("ONGAKU") || SD.MO_FLG);
+		Assert.False(Game.Shown("ONGAKU") || SD.MO_FLG);
 		Assert.Equal("", errors.ToString());
 	}
 
 	[Fact]
 	public void AdChestOpensAndGivesEachReward()
 	{
-		StartAndCloseWelcome();
+		Game.Play();
 		UnityEngine.Object.Instantiate(SD.UnityAdsChest2, new Vector3(-10f, -10f, 0f), Quaternion.identity);
 		Do("wait 0.1");
-		Assert.True(Shown("UnityAdsChestWindows"));
+		Assert.True(Game.Shown("UnityAdsChestWindows"));
 		Do("click UnityAdsChestWindows AlreadyUnityAdsScript.AlUADClicks");
-		Assert.False(Shown("UnityAdsChestWindows") || SD.MO_FLG);
+		Assert.False(Game.Shown("UnityAdsChestWindows") || SD.MO_FLG);
 
 		Do("click UnityAdsChest5(Clone) DougaChestClickScript.DougaWindowsOpen");
 		Do("wait 0.1");
-		Assert.True(Shown("DougaMenu") && SD.MO_FLG);
-		Assert.False(Shown("UnityAdsChest5(Clone)"));
+		Assert.True(Game.Shown("DougaMenu") && SD.MO_FLG);
+		Assert.False(Game.Shown("UnityAdsChest5(Clone)"));
 		Assert.Equal("30000ゴールド手に入ります。", Game.Text("DougaTxt3"));
 		Assert.Equal(Douga.DString[11], Game.Text("DougaTXT"));
 		Do("click SmaAdButton SmaADTRUESCRIPT.SmaAdTrue");
-		Assert.True(Shown("SMAAD"));
+		Assert.True(Game.Shown("SMAAD"));
 		Do("click SMAAD KoukokuGet.koukokugets");
-		Assert.False(Shown("SMAAD"));
+		Assert.False(Game.Shown("SMAAD"));
 		Assert.InRange(GSD.STAR_GL, 12, 31);
 		Assert.Equal((20, 3, 30000m), (GSD.SOUL, GSD.PL_HAM, GSD.GOLD_GL));
 		int stars = GSD.STAR_GL;
@@ -273,12 +262,12 @@ public class WindowTests : IDisposable
 		Assert.InRange(GSD.STAR_GL - stars, 3, 9);
 		Assert.Equal(GSD.STAR_GL.ToString(), Game.Text("StarText"));
 		Do("click DougaClose DougaCloseScript.DougaCloses");
-		Assert.False(Shown("DougaMenu") || SD.MO_FLG);
+		Assert.False(Game.Shown("DougaMenu") || SD.MO_FLG);
 
 		UnityEngine.Object.Instantiate(SD.UnityAdsChestAPPL, new Vector3(-10f, -10f, 0f), Quaternion.identity);
 		UnityEngine.Object.Instantiate(SD.UnityAdsChest, new Vector3(-8f, -10f, 0f), Quaternion.identity);
 		Do("wait 0.1");
-		Assert.False(Shown("UnityAdsChestWindows"));
+		Assert.False(Game.Shown("UnityAdsChestWindows"));
 		Do("click UnityAdsChestAPPL(Clone) DougaChestClickScript.DougaWindowsOpen");
 		Assert.Equal((1, 0), (SD.SMAADFLG, SD.dougasyubetsu));
 		Do("click UnityAdsChest3(Clone) DougaChestClickScript.DougaWindowsOpen");
@@ -291,7 +280,7 @@ public class WindowTests : IDisposable
 	public void QuitSavesEveryGroupAndEnds()
 	{
 		string prefs = Game.NewPrefs();
-		StartAndCloseWelcome(prefs);
+		Game.Play(prefs);
 		GSD.STAR_GL = 77;
 		MI.MOB1_RItemLv = 2;
 		SHOP_DATA.SHOP_KSTONE_COUNT = 5;
