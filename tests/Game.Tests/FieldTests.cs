@@ -112,10 +112,7 @@ public class FieldTests
 	[Fact]
 	public void MinutesOfPlayWithTrapsSpellsAndTapsLogNoScriptException()
 	{
-		TextWriter stderr = Console.Error;
-		StringWriter log = new StringWriter();
-		Console.SetError(log);
-		try
+		Assert.Equal("", Game.Errors(() =>
 		{
 			Game.Play();
 			GSD.GOLD_GL = 1000000000000;
@@ -138,8 +135,6 @@ public class FieldTests
 				if (s % 20 == 5) Game.Do("click " + spells[s / 20 % spells.Length]);
 			}
 			Assert.True(GSD.PL_SJ_VCOUNT > 100);
-		}
-		finally { Console.SetError(stderr); }
-		Assert.Equal("", log.ToString());
+		}));
 	}
 }

@@ -60,6 +60,17 @@ public static class Game
 
 	static string PathOf(GameObject g) { return g.transform.parent == null ? g.name : PathOf(g.transform.parent.gameObject) + "/" + g.name; }
 
+	/// <summary>What the game's scripts wrote to stderr (the exceptions they threw) while the play ran.</summary>
+	public static string Errors(Action play)
+	{
+		TextWriter stderr = Console.Error;
+		StringWriter log = new StringWriter();
+		Console.SetError(log);
+		try { play(); }
+		finally { Console.SetError(stderr); }
+		return log.ToString();
+	}
+
 	/// <summary>A tap at the object's position.</summary>
 	public static void Tap(GameObject g) { Do(FormattableString.Invariant($"tap {g.transform.position.x} {g.transform.position.y}")); }
 

@@ -129,19 +129,14 @@ public class SaveAndStartTests
 	[Fact]
 	public void MainSceneStartsWithoutErrorsOnANewAndASavedProfile()
 	{
-		TextWriter stderr = Console.Error;
-		StringWriter errors = new StringWriter();
-		Console.SetError(errors);
-		try
+		string prefs = Game.NewPrefs();
+		Assert.Equal("", Game.Errors(() =>
 		{
-			string prefs = Game.NewPrefs();
 			Game.Start(prefs);
 			Game.Do("wait 1");
 			Game.Start(prefs);
 			Game.Do("wait 1");
-		}
-		finally { Console.SetError(stderr); }
-		Assert.Equal("", errors.ToString());
+		}));
 		Assert.True(SD.MainFlg);
 		Assert.NotNull(Douga.DString[1]);
 	}
