@@ -41,7 +41,7 @@ public partial class Dummys : MonoBehaviour
         }
     }
 
-    static object MIField(string name)
+    public static object MIField(string name)
     {
         return typeof(MI).GetField(name).GetValue(null);
     }

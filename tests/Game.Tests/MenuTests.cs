@@ -94,7 +94,7 @@ public class MenuTests
 		Game.Do("click CharMenu/CharCloseButton CharCloseButtonScript.CharCloseFunc");
 		Assert.False(Game.Shown("CharMenu") || SD.MO_FLG);
 		Game.Do("wait 10");
-		Assert.Contains(Host.Objects, g => g.name.StartsWith("MOB2_"));
+		Assert.Contains(Host.Objects, g => g.tag == "MOB2" && g.name.StartsWith("MOB2_"));
 
 		Game.Do("click CharButton CharOpen.CharOpenFunc");
 		Game.Do("click MOB2/Icons ImageChangesScript.ONOROFF NO=2");
@@ -145,7 +145,7 @@ public class MenuTests
 	{
 		Play();
 		Game.Do("wait 8");
-		GameObject walker = Host.Objects.First(g => g.name.StartsWith("MOB1_"));
+		GameObject walker = Host.Objects.First(g => g.tag == "MOB1" && g.name.StartsWith("MOB1_"));
 		Game.Do("click QuakePanel QuakeInstantiate.QuakeClick");
 		Game.Do("wait 1.1");
 		Assert.True(SD.QUAKEGO.activeInHierarchy);

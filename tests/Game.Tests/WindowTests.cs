@@ -62,63 +62,92 @@ public class WindowTests : IDisposable
 	}
 
 	[Fact]
-	public void EnhancementSucceedsFailsAndWarns()
+	public void ChosenItemEnhancedToDxIsSavedAndThenOffersGdx()
 	{
-		Game.Play();
-		GSD.PL_HAM = 4;
+		string prefs = Game.NewPrefs();
+		Game.Play(prefs);
+		GSD.PL_HAM = 1;
 		SHOP_DATA.SHOP_KSTONE_COUNT = 2;
 		MI.MOB1_RItemLv = 1;
 		Do("click LareButton LareOpenButton.LareOpenFunc");
 		Do("wait 0.5");
-		// Selecting the item: LARE_ClickScript has no method, so the test does what it would.
-		SD.RARE_NO = "1A1";
-		SD.RARE_ITEMNAME = "item";
-		SD.PercentF = 95;
-		SD.DXKButtonGO.SetActive(true);
-		SD.GDXKButtonGO.SetActive(true);
+		Assert.False(Game.Shown("DXKButton"));
+		Do("click LAREMENU/MOB1_R1 LARE_ClickScript.LareClickFunc");
+		Assert.Equal(MI.MOB1_RItemName[1], Game.Text("RareItemNames"));
+		Assert.Equal(MI.MOB1_RItemKouka[1], Game.Text("LKOUKA_TEXT"));
+		Assert.Equal(MI.MOB1_RItemDet[1], Game.Text("LDETAIL_TEXT"));
+		Assert.False(Game.Shown("GDXKButton"));
 
-		Do("click DXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=1");
+		Do("click DXKButton KyoukaScript.KyoukaFunction");
 		Assert.True(Game.Shown("KyoukaWindow"));
-		Assert.Equal("95.00", Game.Text("KyoukaPercent"));
+		Assert.Equal("90.60", Game.Text("KyoukaPercent"));
+		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
 		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
 		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
 		Assert.Equal("100.0", Game.Text("KyoukaPercent"));
 		Assert.Equal("2", Game.Text("KyoukaStoneLabel"));
 		Do("click KyoukaMinus KyoukaPMScript.KyoukaMinusScript");
 		Assert.Equal("1", Game.Text("KyoukaStoneLabel"));
+		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
 		Do("click KyoukaOKButton KyoukaPMScript.KyoukaOKButtonFunction");
 		Do("wait 1.5");
 		Assert.True(Game.Shown("KyoukaOKWindow"));
-		Assert.Equal(1, MI.MOB1_R1DXF);
-		Assert.Equal(7, GSD.PL_ATK);
-		Assert.Equal(3, GSD.PL_HAM);
-		Assert.Equal(1, SHOP_DATA.SHOP_KSTONE_COUNT);
+		Assert.Equal((1, 7, 0, 0), (MI.MOB1_R1DXF, GSD.PL_ATK, GSD.PL_HAM, SHOP_DATA.SHOP_KSTONE_COUNT));
 		Assert.True(Game.Shown("LAREMENU/MOB1_R1DX"));
 		Do("click KyoukaOKWindow KyoukaOKWindowOKScript.WindowClose");
 		Assert.False(Game.Shown("KyoukaWindow"));
 		Assert.Equal("", SD.RARE_ITEMNAME);
 
+		Game.Play(prefs);
+		Assert.Equal((1, 7), (MI.MOB1_R1DXF, GSD.PL_ATK));
+		Do("click LareButton LareOpenButton.LareOpenFunc");
+		Do("wait 0.5");
+		Assert.True(Game.Shown("LAREMENU/MOB1_R1DX"));
+		Do("click LAREMENU/MOB1_R1 LARE_ClickScript.LareClickFunc");
+		Assert.True(Game.Shown("GDXKButton"));
+		Assert.False(Game.Shown("DXKButton"));
+		Assert.False(Game.Shown("ULTKButton"));
+		Assert.Equal("", errors.ToString());
+	}
+
+	[Fact]
+	public void EnhancementFailsAndWarns()
+	{
+		Game.Play();
+		MI.MOB17_RItemLv = 1;
+		MI.MOB32_RItemLv = 1;
+		MI.MOB32_R1DXF = MI.MOB32_R1DXF2 = 1;
+		Do("click LareButton LareOpenButton.LareOpenFunc");
+		Do("wait 0.5");
+		// Each group of creatures has its own key for the enhancement tables.
+		Do("click LAREMENU/MOB17_R1 LARE_ClickScript.LareClickFunc");
+		Assert.Equal("2A1", SD.RARE_NO);
+		Assert.True(Game.Shown("DXKButton"));
+		Do("click LAREMENU/MOB32_R1 LARE_ClickScript.LareClickFunc");
+		Assert.Equal("3E1", SD.RARE_NO);
+		Assert.True(Game.Shown("ULTKButton"));
+		Assert.False(Game.Shown("DXKButton"));
+		Assert.False(Game.Shown("GDXKButton"));
+
 		// A chance below zero always fails; the window closes once too few hammers are left for another try.
-		SD.RARE_ITEMNAME = "item";
-		SD.PercentF = 30;
 		GSD.PL_HAM = 5;
-		Do("click GDXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=3");
-		Assert.Equal("item GDX", Game.Text("KyoukaValue"));
+		Do("click ULTKButton KyoukaScript.KyoukaFunction");
+		Assert.Equal(MI.MOB32_RItemName[1] + " GDX", Game.Text("KyoukaValue"));
 		Do("click KyoukaOKButton KyoukaPMScript.KyoukaOKButtonFunction");
 		Do("wait 1.5");
 		Assert.True(Game.Shown("KyoukaNGWindow"));
 		Assert.Equal(2, GSD.PL_HAM);
-		Assert.Equal(0, MI.MOB1_R1DXF3);
+		Assert.Equal(0, MI.MOB32_R1DXF3);
 		Do("click KyoukaNGWindow KyoukaNGWindowOKScript.WindowClose");
 		Assert.False(Game.Shown("KyoukaNGWindow"));
 		Assert.False(Game.Shown("KyoukaWindow"));
 
 		GSD.PL_HAM = 0;
-		Do("click DXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=1");
+		Do("click ULTKButton KyoukaScript.KyoukaFunction");
 		Assert.False(Game.Shown("KyoukaWindow"));
 		Assert.Equal("強化ハンマーが足りません", Game.Text("HamTyuuiText"));
-		GSD.PL_HAM = 1;
-		Do("click DXKButton KyoukaScript.KyoukaFunction KyoukaFlgs=1");
+		GSD.PL_HAM = 3;
+		Do("click ULTKButton KyoukaScript.KyoukaFunction");
 		Do("click KyoukaCloseWindow KyoukaScriptClose.KyoukaCloseFunc");
 		Assert.False(Game.Shown("KyoukaWindow"));
 		Assert.Equal("", errors.ToString());
