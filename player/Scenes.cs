@@ -68,6 +68,7 @@ public static class Scenes
 		Make("Runners", 0, 0, typeof(AutoSaveScript), typeof(TextPaddingScript), typeof(CrawlerScripts), typeof(HoutiScript),
 			typeof(NendInter), typeof(DebugTextDelete));
 		Make("TaihouTimers", 0, 0, typeof(TaihouInstantiate), typeof(TaihouInstantiate2), typeof(TaihouInstantiate3));
+		Make("UnityAdsChestTimer", -10, -10, typeof(UnityAdsChestInstantiate));
 		// The rare-items window's slots (creature n, slot k) and the enhancement buttons of levels 1 to 3.
 		GameObject lare = Make("LAREMENU", 0, 0);
 		foreach (int n in Down) for (int k = 1; k <= 6; k++) Child(lare, "MOB" + n + "_R" + k, typeof(LARE_ClickScript));

@@ -262,22 +262,40 @@ public class WindowTests : IDisposable
 		Assert.Equal("", errors.ToString());
 	}
 
+	/// <summary>The ad chest the game has placed, once one is on screen.</summary>
+	static DougaChestClickScript SpawnedChest()
+	{
+		GameObject chest = Host.Objects.FirstOrDefault(g => g.activeInHierarchy && g.name.StartsWith("UnityAdsChest") && g.name.EndsWith("(Clone)"));
+		return chest == null ? null : chest.GetComponent<DougaChestClickScript>();
+	}
+
+	/// <summary>Presses the chest: DougaMenu opens with the gold and the chest's own message and ad kind.</summary>
+	static void PressChest(DougaChestClickScript chest)
+	{
+		int no = chest.CHESTNO;
+		Do("click " + chest.name + " DougaChestClickScript.DougaWindowsOpen");
+		Do("wait 0.1");
+		Assert.True(Game.Shown("DougaMenu") && SD.MO_FLG);
+		Assert.Null(SpawnedChest());
+		Assert.Equal("30000ゴールド手に入ります。", Game.Text("DougaTxt3"));
+		Assert.Equal((no == 999 ? 1 : 0, no == 1 ? 1 : 0), (SD.SMAADFLG, SD.dougasyubetsu));
+		Assert.Contains(Game.Text("DougaTXT"), no == 1 ? new[] { Douga.DString[11] } : Douga.DString);
+	}
+
 	[Fact]
-	public void AdChestOpensAndGivesEachReward()
+	public void AdChestAppearsOpensAndGivesEachReward()
 	{
 		Game.Play();
-		UnityEngine.Object.Instantiate(SD.UnityAdsChest2, new Vector3(-10f, -10f, 0f), Quaternion.identity);
-		Do("wait 0.1");
+		Do("wait 119");
+		Assert.Null(SpawnedChest());
+		Do("wait 1.1");
+		DougaChestClickScript chest = SpawnedChest();
+		Assert.NotNull(chest);
 		Assert.True(Game.Shown("UnityAdsChestWindows"));
 		Do("click UnityAdsChestWindows AlreadyUnityAdsScript.AlUADClicks");
 		Assert.False(Game.Shown("UnityAdsChestWindows") || SD.MO_FLG);
 
-		Do("click UnityAdsChest5(Clone) DougaChestClickScript.DougaWindowsOpen");
-		Do("wait 0.1");
-		Assert.True(Game.Shown("DougaMenu") && SD.MO_FLG);
-		Assert.False(Game.Shown("UnityAdsChest5(Clone)"));
-		Assert.Equal("30000ゴールド手に入ります。", Game.Text("DougaTxt3"));
-		Assert.Equal(Douga.DString[11], Game.Text("DougaTXT"));
+		PressChest(chest);
 		Do("click SmaAdButton SmaADTRUESCRIPT.SmaAdTrue");
 		Assert.True(Game.Shown("SMAAD"));
 		Do("click SMAAD KoukokuGet.koukokugets");
@@ -293,15 +311,15 @@ public class WindowTests : IDisposable
 		Do("click DougaClose DougaCloseScript.DougaCloses");
 		Assert.False(Game.Shown("DougaMenu") || SD.MO_FLG);
 
-		UnityEngine.Object.Instantiate(SD.UnityAdsChestAPPL, new Vector3(-10f, -10f, 0f), Quaternion.identity);
-		UnityEngine.Object.Instantiate(SD.UnityAdsChest, new Vector3(-8f, -10f, 0f), Quaternion.identity);
-		Do("wait 0.1");
+		// The next chest waits while a menu is open, and no longer opens the chest window.
+		Do("click SkillButton SkillOpen.SkillOpenFunc");
+		Do("wait 125");
+		Assert.Null(SpawnedChest());
+		Do("click SkillCloseButton SkillCloseButtonScript.SkillCloseFunc");
+		Do("wait 2.1");
+		Assert.NotNull(chest = SpawnedChest());
 		Assert.False(Game.Shown("UnityAdsChestWindows"));
-		Do("click UnityAdsChestAPPL(Clone) DougaChestClickScript.DougaWindowsOpen");
-		Assert.Equal((1, 0), (SD.SMAADFLG, SD.dougasyubetsu));
-		Do("click UnityAdsChest3(Clone) DougaChestClickScript.DougaWindowsOpen");
-		Assert.Equal(0, SD.SMAADFLG);
-		Assert.Contains(Game.Text("DougaTXT"), Douga.DString);
+		PressChest(chest);
 		Assert.Equal("", errors.ToString());
 	}
 
