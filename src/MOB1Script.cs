@@ -3372,8 +3372,8 @@ public class MOB1Script : MonoBehaviour
             {
                 SD.TPlus(MOBNO);
                 SD.HAM_SJC++;
-                // Sets OS5000FLG once, when a MOB1 dies while its level index is 5000 or more.
-                // After that the flag stays true.
+                // Sets OS5000FLG once, when a MOB1 dies while its level index is 5000 or more: the
+                // clear, saved as GSD.ENDR for the hall of fame. After that the flag stays true.
                 if (MOBNO == 1)
                 {
                     if (LVD.Ch_LvMob1 > 4999)
@@ -3381,6 +3381,8 @@ public class MOB1Script : MonoBehaviour
                         if (SD.OS5000FLG == false)
                         {
                             SD.OS5000FLG = true;
+                            GSD.ENDR = 1;
+                            SD.DSAVE_ALL();
                         }
                     }
                 }

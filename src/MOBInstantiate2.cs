@@ -206,6 +206,9 @@ public class MOBInstantiate2 : MonoBehaviour {
 			case "25":	Lvbuffi=LVD.Ch_LvMob25;
 				InstFLG_L=SD.Inst25_FLG;
 				break;
+			case "26":	Lvbuffi=LVD.Ch_LvMob26;
+				InstFLG_L=SD.Inst26_FLG;
+				break;
 			case "28":	Lvbuffi=LVD.Ch_LvMOB28;
 				InstFLG_L=SD.Inst28_FLG;
 				break;

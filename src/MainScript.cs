@@ -346,7 +346,10 @@ public class MainScript : MonoBehaviour {
                         buffls = 5;
 
                     if (buffls > 43200 && buffls > 86400)
+                    {
                         GSD.STAR_GL += 2;
+                        GameObject.Find("StarText").GetComponent<Text>().text = GSD.STAR_GL.ToString();
+                    }
 
                     if (buffls > 0)
                     {

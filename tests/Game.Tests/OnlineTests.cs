@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Net.Http;
+using System.Reflection;
 using UnityEngine;
 using Xunit;
 
@@ -146,13 +147,27 @@ public class OnlineTests
 	[Fact]
 	public void ClearCodeIsGivenAfterTheEndingAndListedInTheHallOfFame()
 	{
-		Game.Start();
-		Register("Hero");
+		string prefs = Game.NewPrefs();
+		Game.Play(prefs);
 		Game.Do("click DendouB Dendou.DendouClick");
 		Game.Do("wait 1");
 		Assert.Equal("", GSD.CLCODE);
 
-		GSD.ENDR = 1;
+		// The ending: a traveller 1 of level 5000 is killed, its last hit points taken by taps.
+		LVD.Ch_LvMob1 = 5000;
+		GameObject last = null;
+		for (int i = 0; last == null && i < 100; i++)
+		{
+			Game.Do("wait 0.5");
+			last = Host.Objects.FirstOrDefault(g => g.tag == "MOB1" && g.name.StartsWith("MOB1_"));
+		}
+		typeof(MOB1Script).GetField("HP", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(last.GetComponent<MOB1Script>(), 1m);
+		for (int i = 0; last != null && i < 50; i++) Game.Tap(last);
+		Assert.True(last == null);
+		Game.Start(prefs);
+		Game.Do("click SetDetailButton SetDetailOpen.SettingDetailFunc");
+		Assert.Equal(1f, Scale("TxDen"));
+		Register("Hero");
 		Game.Do("click DendouB Dendou.DendouClick");
 		Game.Do("wait 1");
 		Assert.NotEqual("", GSD.CLCODE);

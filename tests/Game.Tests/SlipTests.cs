@@ -120,4 +120,26 @@ public class SlipTests
 		Game.Do("wait 2");
 		Assert.False(Shown("Boss"));
 	}
+
+	[Fact]
+	public void Type26WalksTheUpLaneToo()
+	{
+		Game.Play();
+		GSD.POPC = 100;
+		LVD.Ch_LvMob26 = 1;
+		Game.Do("wait 61");
+		Assert.True(Shown("MOB26r_"));
+	}
+
+	[Fact]
+	public void TwoStarsForMoreThanADayAwayShowAtOnce()
+	{
+		string prefs = Game.NewPrefs();
+		Game.Play(prefs);
+		SD.DaysSAVE(DateTimeOffset.UtcNow.ToUnixTimeSeconds() - 90000);
+		Game.Start(prefs);
+		Game.Do("wait 0.5");
+		Assert.Equal(2, GSD.STAR_GL);
+		Assert.Equal("2", Game.Text("StarText"));
+	}
 }
