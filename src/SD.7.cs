@@ -17,8 +17,8 @@ public static partial class SD
     /// <summary>
     /// 削除データ加算: one rebirth. Gold is reset to what the rare items let the player carry over,
     /// PL_RC goes up by one, and skill, trap and creature levels go back to a new profile's values
-    /// (the same set TakeOver resets). Items, shop, stars, souls and kill counts are kept. The
-    /// callers raise SK_LvRe(3) and Rm_Re(3) and save.
+    /// (the levels TakeOver resets too; unlike TakeOver, the travellers' on/off flags are kept). Items,
+    /// shop, stars, souls and kill counts are kept. The callers raise SK_LvRe(3) and Rm_Re(3) and save.
     /// </summary>
     public static void RCDELADD_FUNC()
     {
