@@ -144,6 +144,7 @@ public class BigMOBInstantiate : MonoBehaviour {
 								Times = poprand;
 								break;
 							default:
+								Times = BaseTimes;
 								break;
 						}
 
