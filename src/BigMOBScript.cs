@@ -704,17 +704,18 @@ public class BigMOBScript : MonoBehaviour
                 {
                     Hanif = 8f;
                 }
-                // Every collider inside the circle is found. Only those whose name equals this
-                // object's name start a damage run from this instance.
+                // Every collider inside the circle is found. Only the first one that belongs to this
+                // object starts a damage run from this instance.
                 ColAr = Physics2D.OverlapCircleAll(vec3, Hanif);
                 if (ColAr.Length > 0)
                 {
                     foreach (Collider2D col in ColAr)
                     {
-                        if (col.name == this.gameObject.name)
+                        if (col.gameObject == this.gameObject)
                         {
                             gobuff = col.transform.gameObject;
                             StartCoroutine(DamageDelay());
+                            break;
                         }
                     }
                 }
@@ -810,10 +811,11 @@ public class BigMOBScript : MonoBehaviour
                     {
                         foreach (Collider2D col in ColAr)
                         {
-                            if (col.name == this.gameObject.name)
+                            if (col.gameObject == this.gameObject)
                             {
                                 gobuff = col.transform.gameObject;
                                 StartCoroutine(DamageDelay());
+                                break;
                             }
                         }
                     }
@@ -1712,7 +1714,7 @@ public class BigMOBScript : MonoBehaviour
                     flbuff2 = float.Parse(Damages.ToString()) * flbuff;
                     if (flbuff2 > 0.99f)
                     {
-                        GOLDTEMP = decimal.Parse(flbuff2.ToString());
+                        GOLDTEMP = decimal.Parse(flbuff2.ToString(), System.Globalization.NumberStyles.Float);
                         GOLDTEMP = SD.DecConv(GOLDTEMP);
 
                         if (GOLDTEMP > GOLD)
