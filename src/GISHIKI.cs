@@ -365,6 +365,7 @@ public class GISHIKI : MonoBehaviour
 		TAGSEL[29] = "MOB32";
 		int rand = 0;
 		DropScript DS = new DropScript();
+		Button MetaOK = GameObject.Find("GMETA/GGISHIKIOK").GetComponent<Button>();
 		
 		GameObject.Find("GMETAResult").GetComponent<Text>().text = "しばらくお待ちください。";
 		// A short wait lets the waiting message render before the loop starts.
@@ -406,6 +407,14 @@ public class GISHIKI : MonoBehaviour
 				break;
 			}
 			i++;
+		}
+		// A drop hides the menu, and GMetaOpenFunc sets the button again on the next open. With
+		// no drop the menu stays up, so the button, the message and the path flag are reset here.
+		if(DropRetnFlg == false)
+		{
+			MetaOK.enabled = true;
+			GameObject.Find("GMETAResult").GetComponent<Text>().text = string.Empty;
+			SD.PREPATH = 0;
 		}
 	}
 	
