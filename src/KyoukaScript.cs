@@ -19,7 +19,7 @@ public class KyoukaScript : MonoBehaviour {
         // Level 2 halves this and level 3 subtracts 35, e.g. 80 becomes 40 or 45; the result is
         // capped at 100 below.
         float thisper = SD.PercentF;
-        // Only levels 2 and 3 set this, so at level 1 or any other flag value the shown name stays
+        // Only levels 1, 2 and 3 set this, so at any other flag value the shown name stays
         // empty.
         string ItemNameText = "";
         string EquipName = SD.RARE_ITEMNAME;
@@ -27,6 +27,7 @@ public class KyoukaScript : MonoBehaviour {
         {
             SD.KyoukaLv = 1;
             HamHitsuyou = 0;
+            ItemNameText = EquipName;
             hammers = "1";
          }
         if (KyoukaFlgs == 2)

@@ -80,6 +80,7 @@ public class WindowTests : IDisposable
 
 		Do("click DXKButton KyoukaScript.KyoukaFunction");
 		Assert.True(Game.Shown("KyoukaWindow"));
+		Assert.Equal(MI.MOB1_RItemName[1], Game.Text("KyoukaValue"));
 		Assert.Equal("90.60", Game.Text("KyoukaPercent"));
 		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
 		Do("click KyoukaPlus KyoukaPMScript.KyoukaPlusScript");
