@@ -1626,11 +1626,15 @@ public class MOB1Script : MonoBehaviour
             StartCoroutine(TempestDamages());
         }
 
-        // Removal through this collider lowers the enemy count but grants no gold, drop or kill
-        // credit.
+        // Removal through this collider lowers the enemy count, once, unless DeadF already did,
+        // but grants no gold, drop or kill credit.
         if (col.gameObject.name == "RC_Collider")
         {
-            SD.MOBC_VALUES--;
+            if (!DeadFlg)
+            {
+                DeadFlg = true;
+                SD.MOBC_VALUES--;
+            }
             Destroy(gameObject);
         }
     }
@@ -1722,14 +1726,14 @@ public class MOB1Script : MonoBehaviour
                 {
                     foreach (Collider2D aC2d in ColAr)
                     {
-                        // Matching is by name. Each collider in the circle whose object has this
-                        // name starts its own hit sequence, and gobuff is set to that collider's
-                        // object.
-                        if (aC2d.name == this.gameObject.name)
+                        // Only a collider on this enemy's own object in the circle starts a hit
+                        // sequence, once per tap, and gobuff is set to that object.
+                        if (aC2d.gameObject == this.gameObject)
                         {
                             gobuff = aC2d.transform.gameObject;
 
                             StartCoroutine(DamageDelay());
+                            break;
                         }
                     }
                 }
@@ -1847,10 +1851,11 @@ public class MOB1Script : MonoBehaviour
                     {
                         foreach (Collider2D aC2d in ColAr)
                         {
-                            if (aC2d.name == this.gameObject.name)
+                            if (aC2d.gameObject == this.gameObject)
                             {
                                 gobuff = aC2d.transform.gameObject;
                                 StartCoroutine(DamageDelay());
+                                break;
                             }
                         }
                     }
@@ -2537,7 +2542,7 @@ public class MOB1Script : MonoBehaviour
         {
             // Halving is floored and held at 1 or more, so tempest never kills on its own. Enemy
             // 26 keeps its HP.
-            HP = Mathf.FloorToInt(float.Parse(HP.ToString()) * 0.5f);
+            HP = decimal.Floor(HP * 0.5M);
             if (HP < 1)
             {
                 HP = 1;
@@ -3031,7 +3036,7 @@ public class MOB1Script : MonoBehaviour
                     flbuff2 = float.Parse(Damages.ToString()) * flbuff;
                     if (flbuff2 > 0.99F)
                     {
-                        GOLDTEMP = SD.DecConv(decimal.Parse(flbuff2.ToString()));
+                        GOLDTEMP = SD.DecConv(decimal.Parse(flbuff2.ToString(), System.Globalization.NumberStyles.Float));
                         if (GOLDTEMP > GOLD)
                         {
                             GOLDTEMP = GOLD;
