@@ -1689,11 +1689,15 @@ public class MOB1rScript : MonoBehaviour
             }
         }
 		
-        // This collider removes the mob with no gold, drops or tally. Here MOBC_VALUES is
-        // decremented without checking DeadFlg.
+        // This collider removes the mob with no gold, drops or tally. MOBC_VALUES is
+        // decremented only if DeadFlg was not yet set.
         if (col.gameObject.name == "RC_Collider")
         {
-            SD.MOBC_VALUES--;
+            if (!DeadFlg)
+            {
+                DeadFlg = true;
+                SD.MOBC_VALUES--;
+            }
             Destroy(gameObject);
         }
     }
@@ -1795,13 +1799,13 @@ public class MOB1rScript : MonoBehaviour
                 {
                     foreach (Collider2D col in ColAr)
                     {
-                        // The match is by name, not by reference. Any overlapping object with this
-                        // mob's name starts a damage run on this script, so several at once start
-                        // several runs.
-                        if (col.name == gameObject.name)
+                        // Only a collider on this mob's own object in the circle starts a damage
+                        // run on this script, once per tap.
+                        if (col.gameObject == gameObject)
                         {
                             gobuff = col.transform.gameObject;
                             StartCoroutine(DamageDelay());
+                            break;
                         }
                     }
                 }
@@ -1921,10 +1925,11 @@ public class MOB1rScript : MonoBehaviour
                     {
                         foreach (Collider2D col in ColAr)
                         {
-                            if (col.name == gameObject.name)
+                            if (col.gameObject == gameObject)
                             {
                                 gobuff = col.transform.gameObject;
                                 StartCoroutine(DamageDelay());
+                                break;
                             }
                         }
                     }
@@ -2426,7 +2431,7 @@ public class MOB1rScript : MonoBehaviour
 		float GGtrns_temp = 0f;
         yield return new WaitForSeconds(0.1f);
 		
-		HP = Mathf.FloorToInt((float.Parse(HP.ToString()) * 0.50f));
+		HP = decimal.Floor(HP * 0.50M);
 		
         if (HP < 1)
         {
@@ -2849,7 +2854,7 @@ public class MOB1rScript : MonoBehaviour
 				    flbuff = LVD.SK_LvGoldBundel * 0.01f ;
 				    flbuff2 = float.Parse(Damages.ToString()) * flbuff;
 				    if (flbuff2 > 0.99f) {
-                        GOLDTEMP = SD.DecConv(decimal.Parse(flbuff2.ToString()));
+                        GOLDTEMP = SD.DecConv(decimal.Parse(flbuff2.ToString(), System.Globalization.NumberStyles.Float));
                         
                         if(GOLDTEMP > GOLD)
                         {
