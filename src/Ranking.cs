@@ -114,9 +114,16 @@ public class Ranking : MonoBehaviour {
 		// escaped as one value so non-ASCII names survive in the query string.
 		URL_BUFF = SD.URL_INS + "name=" + WWW.EscapeURL(Names + GSD.PL_ID_GL.ToString()) + "&score=" + SJ_S;
 		WWW www = new WWW(URL_BUFF);
-		// The response is not inspected. The UI below switches to "registered" as soon as the
-		// request finishes.
+		// A failed request is reported and another attempt is allowed. Otherwise the UI below
+		// switches to "registered" as soon as the request finishes.
 		yield return www;
+		if (!string.IsNullOrEmpty(www.error))
+		{
+			SD.CanselAudio.Play();
+			GameObject.Find("RankDetailText").GetComponent<Text>().text = "エラー2：DBとの通信に失敗。";
+			TourokuFlg = false;
+			yield break;
+		}
 		
 		GameObject.Find("RankDetailText").GetComponent<Text>().text = "登録が完了しました。";
 		GameObject go_buff = GameObject.Find("EntryBox");
@@ -177,8 +184,8 @@ public class Ranking : MonoBehaviour {
 		WWW www2 = new WWW(URL_BUFF);
 		yield return www2;
 
-		// An empty body is treated as a communication failure, and the else branch reports error
-		// 2.
+		// A body without the rank and ENDS markers, an empty one too, is treated as a
+		// communication failure, and the else branch reports error 2.
 		strbuff = www2.text;
 		string saidai = string.Empty;
 		string gen = string.Empty;
@@ -186,7 +193,7 @@ public class Ranking : MonoBehaviour {
 		int indexbuffi2 = 0;
 		string indexbuffs = string.Empty;
 
-		if(strbuff != string.Empty)
+		if(strbuff.IndexOf("位") > -1 && strbuff.IndexOf("ENDS") > strbuff.IndexOf("位"))
 		{
 			// The expected body is "<rank>位<total>ENDS". For example, "12位340ENDS" gives gen "12"
 			// and saidai "340", shown as "12 / 340 位".
@@ -196,16 +203,17 @@ public class Ranking : MonoBehaviour {
 			indexbuffi2 = indexbuffs.IndexOf("ENDS");
 			saidai = indexbuffs.Substring(0 ,indexbuffi2);
 			GameObject.Find("RankValueLabel").GetComponent<Text>().text = gen + " / " + saidai + " 位";
-			int intbuff = int.Parse(gen);
+			int intbuff;
+			bool ranked = int.TryParse(gen, out intbuff);
 
 			// Keeps the best rank ever reached. A lower number is better, and a stored 0 means no
 			// rank has been saved yet, so the first result is always taken.
-			if(intbuff < GSD.PL_RANK_ALL || GSD.PL_RANK_ALL.ToString() == "0")
+			if(ranked && (intbuff < GSD.PL_RANK_ALL || GSD.PL_RANK_ALL.ToString() == "0"))
 			{
 				GSD.PL_RANK_ALL = intbuff;
 				SD.DSAVE_ALL();
 			}
-			int ibuff = int.Parse(gen);
+			int ibuff = intbuff;
 			// The base title comes from the score alone. The two rank-based overrides below can
 			// replace it.
 			syougou = SyougouTable.SyougouCheck(GSD.PL_SJ_VCOUNT);
@@ -497,17 +505,17 @@ public class Ranking : MonoBehaviour {
 		GameObject.Find("rank1").transform.FindChild("SyougouLabel").GetComponent<Text>().text = SyougouArray[0];
 		// On any page, the first three rows show 真の廃神 when their title contains 廃神. This check
 		// does not look at which page is loaded.
-		if(SyougouArray[0].IndexOf("廃神") > -1)
+		if(SyougouArray[0] != null && SyougouArray[0].IndexOf("廃神") > -1)
 		{
 			GameObject.Find("rank1").transform.FindChild("SyougouLabel").GetComponent<Text>().text = "真の廃神";
 		}
 		GameObject.Find("rank2").transform.FindChild("SyougouLabel").GetComponent<Text>().text = SyougouArray[1];
-		if(SyougouArray[1].IndexOf("廃神") > -1)
+		if(SyougouArray[1] != null && SyougouArray[1].IndexOf("廃神") > -1)
 		{
 			GameObject.Find("rank2").transform.FindChild("SyougouLabel").GetComponent<Text>().text = "真の廃神";
 		}
 		GameObject.Find("rank3").transform.FindChild("SyougouLabel").GetComponent<Text>().text = SyougouArray[2];
-		if(SyougouArray[2].IndexOf("廃神") > -1)
+		if(SyougouArray[2] != null && SyougouArray[2].IndexOf("廃神") > -1)
 		{
 			GameObject.Find("rank3").transform.FindChild("SyougouLabel").GetComponent<Text>().text = "真の廃神";
 		}

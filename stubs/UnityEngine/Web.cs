@@ -20,16 +20,19 @@ namespace UnityEngine
             request = Get(url);
         }
 
-        static async Task<string> Get(string url)
+        async Task<string> Get(string url)
         {
             try { return await client.GetStringAsync(url.Trim()); }
-            catch (Exception) { return ""; }
+            catch (Exception e) { error = e.Message; return ""; }
         }
 
         /// <summary>A coroutine that waits on the request resumes once it is done: the network takes no game time.</summary>
         internal void Wait() { request.Wait(); }
 
         public string text { get { return request.IsCompleted ? request.Result : ""; } }
+
+        /// <summary>Why the request failed; null while it is pending or once it succeeded.</summary>
+        public string error { get; private set; }
 
         public void Dispose() { }
 
