@@ -15,8 +15,9 @@ public class TableCloseButtonScript : MonoBehaviour {
 	//② レベル情報関連を閉じる
 	public void TableCloseFunc()
 	{
-		// Closes the level info table; this does not clear MO_FLG.
+		// Closes the level info table and clears MO_FLG.
 		SD.CloseAudio.Play ();
 		SD.TableMenuGO.SetActive(false);
+		SD.MO_FLG = false;
 	}
 }

@@ -231,7 +231,7 @@ public class WindowTests : IDisposable
 		Do("click TableButton TableOpenButtonScript.TableOpenFunc");
 		Assert.True(Game.Shown("TableMenu"));
 		Do("click TableClose TableCloseButtonScript.TableCloseFunc");
-		Assert.False(Game.Shown("TableMenu"));
+		Assert.False(Game.Shown("TableMenu") || SD.MO_FLG);
 
 		Do("click MagicOFF MagicOFF.MagicFunc");
 		Assert.Equal(0f, GameObject.Find("MagicMenu").transform.localScale.x);
