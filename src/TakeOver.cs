@@ -166,7 +166,7 @@ public class TakeOver : MonoBehaviour {
 
 		TotalBuff = string.Join(",", TotalArray);
 
-		TotalBuff = TotalBuff.Substring(0,TotalBuff.IndexOf("END")- 1);
+		TotalBuff = TotalBuff.Substring(0,TotalBuff.LastIndexOf("END")- 1);
 
 		TotalBuff += ":";
 
@@ -1509,7 +1509,7 @@ public class TakeOver : MonoBehaviour {
 		
 		string passbuff = www.text;
 
-		if (passbuff.IndexOf("NG") > -1) {
+		if (passbuff.IndexOf("NG") > -1 || passbuff.IndexOf("#END") < 0) {
 			GameObject.Find("TPASS_TXT").GetComponent<Text>().text = "DBへの接続が失敗しました";
 			GameObject.Find("TID_TXT").GetComponent<Text>().text = "DBへの接続が失敗しました";
 		} else {
@@ -1563,9 +1563,9 @@ public class TakeOver : MonoBehaviour {
 		
 		string result = www.text;
 
-		if (result.IndexOf ("ALR") < 0) {
+		if (result.IndexOf ("ALR") < 0 || result.IndexOf (":") > -1) {
 
-			if (result.IndexOf ("NG") > -1) {
+			if (result.IndexOf ("NG") > -1 && result.IndexOf (":") < 0) {
 				GameObject.Find ("TODRESULT").GetComponent<Text> ().text = "IDもしくはパスワードに間違いがあります";
 				SD.ALLButtonOFF ();
 				SD.END_FLG = false;

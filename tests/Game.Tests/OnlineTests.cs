@@ -186,14 +186,15 @@ public class OnlineTests
 		Game.Do("click TakeOverButton TakeOver.ToverOpen");
 		Game.Do("wait 1");
 		Assert.Equal(1f, Scale("TO_TXT500"));
-		Register("Saver");
+		// The name holds the letters of the upload's END marker and of the server's NG reply.
+		Register("KENDING");
 		GSD.GOLD_GL = 123456789;
 		Game.Do("click TakeOverButton TakeOver.ToverOpen");
 		Game.Do("wait 1");
 		Game.Do("click TOOKButton TakeOver.Tover");
 		Game.Do("wait 1");
 		string id = GSD.TAKEOVERID, pass = GSD.TAKEOVERPASS;
-		Assert.Equal("Saver" + GSD.PL_ID_GL, id);
+		Assert.Equal("KENDING" + GSD.PL_ID_GL, id);
 		Assert.Equal("パスワード：" + pass, Game.Text("TPASS_TXT"));
 
 		string prefs = Game.NewPrefs();
@@ -214,7 +215,7 @@ public class OnlineTests
 
 		Game.Start(prefs);
 		Assert.Equal(123456789m, GSD.GOLD_GL);
-		Assert.Equal("Saver", GSD.PL_NAME_GL);
+		Assert.Equal("KENDING", GSD.PL_NAME_GL);
 
 		Game.Start();
 		Game.Do("type TOIDBOXTX " + id);
