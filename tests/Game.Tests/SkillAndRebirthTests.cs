@@ -56,9 +56,17 @@ public class SkillAndRebirthTests
 		Game.Do("click SkillButton SkillOpen.SkillOpenFunc");
 		Game.Do("click RC/PlusButton SkillPlusButtonScript.SkillAdds NO=1");
 		Assert.True(SD.TenseiMenuGO.activeInHierarchy);
+		// Cancelled over the skill menu, the rebirth menu leaves that menu's pause on.
+		Game.Do("click TenseiClose TenseiCloseButtonScript.TenseiCloseFunc");
+		Assert.True(SD.MO_FLG && !SD.TenseiMenuGO.activeInHierarchy);
+		Game.Do("click RC/PlusButton SkillPlusButtonScript.SkillAdds NO=1");
 		Game.Do("click TenseiOK TenseiOKButton.TenseiButtonFunc kaisu=1");
 		Game.Do("wait 0.5");
 		Assert.Equal(0m, GSD.GOLD_GL);
+		// Opened on its own, the rebirth menu's cancel ends the pause it began.
+		Game.Do("click TenseiButton TenseiOpenScript.TenseiOpenFunc");
+		Game.Do("click TenseiClose TenseiCloseButtonScript.TenseiCloseFunc");
+		Assert.False(SD.MO_FLG);
 
 		Game.Start(prefs);
 		Assert.Equal(1, GSD.PL_RC);
