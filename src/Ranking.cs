@@ -213,7 +213,6 @@ public class Ranking : MonoBehaviour {
 				GSD.PL_RANK_ALL = intbuff;
 				SD.DSAVE_ALL();
 			}
-			int ibuff = intbuff;
 			// The base title comes from the score alone. The two rank-based overrides below can
 			// replace it.
 			syougou = SyougouTable.SyougouCheck(GSD.PL_SJ_VCOUNT);
