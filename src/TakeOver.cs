@@ -108,7 +108,8 @@ public class TakeOver : MonoBehaviour {
 
 		TotalArray[cnt] = GSD.STAR_GL.ToString();cnt = cnt + 1;
 
-		TotalArray[cnt] = GSD.PL_NAME_GL;cnt = cnt + 1;
+		// Escaped, so a "," or ":" in the name does not split the fields.
+		TotalArray[cnt] = Uri.EscapeDataString(GSD.PL_NAME_GL);cnt = cnt + 1;
 
 		TotalArray[cnt] = GSD.PL_ID_GL.ToString();cnt = cnt + 1;
 
@@ -1583,7 +1584,7 @@ public class TakeOver : MonoBehaviour {
 					string[] arbuff = arrays[0].Split(',');
 					GSD.GOLD_GL = decimal.Parse(arbuff[counter]);counter = counter + 1;
 					GSD.STAR_GL = int.Parse(arbuff[counter]);counter = counter + 1;
-					GSD.PL_NAME_GL = arbuff[counter];counter = counter + 1;
+					GSD.PL_NAME_GL = Uri.UnescapeDataString(arbuff[counter]);counter = counter + 1;
 					GSD.PL_ID_GL = int.Parse(arbuff[counter]);counter = counter + 1;
 					GSD.PL_ATK = int.Parse(arbuff[counter]);counter = counter + 1;
 					GSD.PL_ATK_KAISU = int.Parse(arbuff[counter]);counter = counter + 1;

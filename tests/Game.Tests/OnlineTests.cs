@@ -186,15 +186,16 @@ public class OnlineTests
 		Game.Do("click TakeOverButton TakeOver.ToverOpen");
 		Game.Do("wait 1");
 		Assert.Equal(1f, Scale("TO_TXT500"));
-		// The name holds the letters of the upload's END marker and of the server's NG reply.
-		Register("KENDING");
+		// The name holds the letters of the upload's END marker and of the server's NG reply, and
+		// the upload's field and section separators.
+		Register("KEND,:NG");
 		GSD.GOLD_GL = 123456789;
 		Game.Do("click TakeOverButton TakeOver.ToverOpen");
 		Game.Do("wait 1");
 		Game.Do("click TOOKButton TakeOver.Tover");
 		Game.Do("wait 1");
 		string id = GSD.TAKEOVERID, pass = GSD.TAKEOVERPASS;
-		Assert.Equal("KENDING" + GSD.PL_ID_GL, id);
+		Assert.Equal("KEND,:NG" + GSD.PL_ID_GL, id);
 		Assert.Equal("パスワード：" + pass, Game.Text("TPASS_TXT"));
 
 		string prefs = Game.NewPrefs();
@@ -215,7 +216,7 @@ public class OnlineTests
 
 		Game.Start(prefs);
 		Assert.Equal(123456789m, GSD.GOLD_GL);
-		Assert.Equal("KENDING", GSD.PL_NAME_GL);
+		Assert.Equal("KEND,:NG", GSD.PL_NAME_GL);
 
 		Game.Start();
 		Game.Do("type TOIDBOXTX " + id);
