@@ -56,25 +56,25 @@ public class CrawlerScripts : MonoBehaviour {
                         }
                     }
                 }
+            }
 
-                // This needs exact equality: if the counter ever steps past 4000 without landing
-                // on it, this bonus never fires.
-                if (SD.HAM_SJC == 4000)
+            // This needs exact equality: if the counter ever steps past 4000 without landing
+            // on it, this bonus never fires.
+            if (SD.HAM_SJC == 4000)
+            {
+                SD.HAM_SJC = 0;
+                SD.LareItemGetAudio.Play();
+                GSD.PL_HAM++;
+                GSD.HAM_ALL++;
+                // Star totals go up by 2 per bonus, in both the current and all-time counters.
+                GSD.STAR_GL += 2;
+                GSD.STAR_ALL += 2;
+                GameObject.Find("StarText").GetComponent<Text>().text = GSD.STAR_GL.ToString();
+                gobuff = Instantiate(SD.HMTXT, (Vector2)gameObject.transform.position, Quaternion.identity) as GameObject;
+                if (gobuff != null)
                 {
-                    SD.HAM_SJC = 0;
-                    SD.LareItemGetAudio.Play();
-                    GSD.PL_HAM++;
-                    GSD.HAM_ALL++;
-                    // Star totals go up by 2 per bonus, in both the current and all-time counters.
-                    GSD.STAR_GL += 2;
-                    GSD.STAR_ALL += 2;
-                    GameObject.Find("StarText").GetComponent<Text>().text = GSD.STAR_GL.ToString();
-                    gobuff = Instantiate(SD.HMTXT, (Vector2)gameObject.transform.position, Quaternion.identity) as GameObject;
-                    if (gobuff != null)
-                    {
-                        gobuff.transform.parent = SD.CanvasGO_GL.transform;
-                        gobuff.transform.position = Camera.main.WorldToScreenPoint(gobuff.transform.position);
-                    }
+                    gobuff.transform.parent = SD.CanvasGO_GL.transform;
+                    gobuff.transform.position = Camera.main.WorldToScreenPoint(gobuff.transform.position);
                 }
             }
         }

@@ -98,6 +98,10 @@ public class SlipTests
 		Game.Do("wait 2");
 		Assert.Equal((45, 45), (GSD.Hane_Count, GSD.PL_RC_VCOUNT));
 		Assert.Equal("45", Game.Text("RC_Value"));
+		// The 4000-kill bonus still comes after the last feather.
+		SD.HAM_SJC = 4000;
+		Game.Do("wait 0.1");
+		Assert.Equal((0, 1, "2"), (SD.HAM_SJC, GSD.PL_HAM, Game.Text("StarText")));
 	}
 
 	[Fact]
