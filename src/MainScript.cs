@@ -380,7 +380,7 @@ public class MainScript : MonoBehaviour {
                                     getsf = buffls * 2.65f;
 
                                     if (MI.MOB10_R3DXF3 == 1)
-                                        getsf = buffls * 2.15f;
+                                        getsf = buffls * 3.15f;
                                 }
                                 else
                                 {

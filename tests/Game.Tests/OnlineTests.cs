@@ -49,6 +49,19 @@ public class OnlineTests
 		Game.Start(prefs);
 		Assert.Equal(12m, GSD.GOLD_GL);
 		Assert.Null(GameObject.Find("AlreadyWindows"));
+
+		// The third enhancement of MOB10's third item pays more than the second.
+		decimal[] paid = new decimal[2];
+		for (int ult = 0; ult < 2; ult++)
+		{
+			decimal before = GSD.GOLD_GL;
+			MI.MOB10_RItemLv = 3; MI.MOB10_R3DXF = 1; MI.MOB10_R3DXF2 = 1; MI.MOB10_R3DXF3 = ult;
+			SD.DSAVE_RItem();
+			SD.DaysSAVE(DateTimeOffset.UtcNow.ToUnixTimeSeconds());
+			Game.Start(prefs);
+			paid[ult] = GSD.GOLD_GL - before;
+		}
+		Assert.True(paid[1] > paid[0], string.Join(", ", paid));
 	}
 
 	[Fact]
