@@ -144,6 +144,10 @@ public class MOBInstantiate1 : MonoBehaviour
 			this.PreBuff = SD.MOB_26;
 			this.Lvbuffi = LVD.Ch_LvMob26;
 			break;
+		case "27":
+			this.PreBuff = SD.MOB_27;
+			this.Lvbuffi = LVD.Ch_LvMob26;
+			break;
 		case "28":
 			this.PreBuff = SD.MOB_28;
 			this.Lvbuffi = LVD.Ch_LvMOB28;
@@ -289,8 +293,7 @@ public class MOBInstantiate1 : MonoBehaviour
 				this.Lvbuffi = LVD.Ch_LvMob26;
 				this.InstFLG_L = SD.Inst26_FLG;
 				break;
-			// "27" reads the level and unlock flag of 26. Start has no "27" case, so its prefab
-			// stays the MOB_1 default.
+			// "27" reads the level and unlock flag of 26.
 			case "27":
 				this.Lvbuffi = LVD.Ch_LvMob26;
 				this.InstFLG_L = SD.Inst26_FLG;

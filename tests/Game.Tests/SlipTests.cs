@@ -131,8 +131,13 @@ public class SlipTests
 		Game.Play();
 		GSD.POPC = 100;
 		LVD.Ch_LvMob26 = 1;
+		// A down-lane spawner set to 27 sends creature 27 on the level of 26.
+		MOBInstantiate1 spawner = new GameObject("MOBInstantiate27").AddComponent<MOBInstantiate1>();
+		spawner.CharNO = "27";
+		spawner.CharName = "Spawned27_";
 		Game.Do("wait 61");
 		Assert.True(Shown("MOB26r_"));
+		Assert.Equal("MOB27", Host.Objects.First(g => g.name.StartsWith("Spawned27_")).tag);
 	}
 
 	[Fact]
